@@ -8,7 +8,6 @@ namespace IndiConf_3._0
 {
     public partial class Form1 : Form
     {
-        private IContainer components = null;
 
         /// <summary>
         /// Clean up any resources being used.
