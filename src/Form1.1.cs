@@ -1432,6 +1432,7 @@ namespace IndiConf_3._0
             this.Sensor_groupBox_An1.Controls.Add(this.Sens_An1_Param_button);
             this.Sensor_groupBox_An1.Controls.Add(this.Delete_button_An1);
             this.Sensor_groupBox_An1.Enabled = false;
+            this.Sensor_groupBox_An1.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
             this.Sensor_groupBox_An1.ForeColor = System.Drawing.SystemColors.ControlText;
             this.Sensor_groupBox_An1.Location = new System.Drawing.Point(16, 30);
             this.Sensor_groupBox_An1.Name = "Sensor_groupBox_An1";
@@ -1467,6 +1468,7 @@ namespace IndiConf_3._0
             this.Sensor_groupBox_An2.Controls.Add(this.Sens_An2_Param_button);
             this.Sensor_groupBox_An2.Controls.Add(this.Delete_button_An2);
             this.Sensor_groupBox_An2.Enabled = false;
+            this.Sensor_groupBox_An2.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
             this.Sensor_groupBox_An2.ForeColor = System.Drawing.SystemColors.ControlText;
             this.Sensor_groupBox_An2.Location = new System.Drawing.Point(247, 30);
             this.Sensor_groupBox_An2.Name = "Sensor_groupBox_An2";
@@ -1502,6 +1504,7 @@ namespace IndiConf_3._0
             this.Sensor_groupBox_An3.Controls.Add(this.Sens_An3_Param_button);
             this.Sensor_groupBox_An3.Controls.Add(this.Delete_button_An3);
             this.Sensor_groupBox_An3.Enabled = false;
+            this.Sensor_groupBox_An3.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
             this.Sensor_groupBox_An3.ForeColor = System.Drawing.SystemColors.ControlText;
             this.Sensor_groupBox_An3.Location = new System.Drawing.Point(482, 30);
             this.Sensor_groupBox_An3.Name = "Sensor_groupBox_An3";
@@ -1537,6 +1540,7 @@ namespace IndiConf_3._0
             this.Sensor_groupBox_An4.Controls.Add(this.Sens_An4_Param_button);
             this.Sensor_groupBox_An4.Controls.Add(this.Delete_button_An4);
             this.Sensor_groupBox_An4.Enabled = false;
+            this.Sensor_groupBox_An4.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
             this.Sensor_groupBox_An4.ForeColor = System.Drawing.SystemColors.ControlText;
             this.Sensor_groupBox_An4.Location = new System.Drawing.Point(720, 30);
             this.Sensor_groupBox_An4.Name = "Sensor_groupBox_An4";
@@ -1572,6 +1576,7 @@ namespace IndiConf_3._0
             this.Sensor_groupBox_Freq1.Controls.Add(this.Sens_Freq1_Param_button);
             this.Sensor_groupBox_Freq1.Controls.Add(this.Delete_button_Freq1);
             this.Sensor_groupBox_Freq1.Enabled = false;
+            this.Sensor_groupBox_Freq1.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
             this.Sensor_groupBox_Freq1.ForeColor = System.Drawing.SystemColors.ControlText;
             this.Sensor_groupBox_Freq1.Location = new System.Drawing.Point(16, 145);
             this.Sensor_groupBox_Freq1.Name = "Sensor_groupBox_Freq1";
@@ -1607,6 +1612,7 @@ namespace IndiConf_3._0
             this.Sensor_groupBox_Freq2.Controls.Add(this.Sens_Freq2_Param_button);
             this.Sensor_groupBox_Freq2.Controls.Add(this.Delete_button_Freq2);
             this.Sensor_groupBox_Freq2.Enabled = false;
+            this.Sensor_groupBox_Freq2.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
             this.Sensor_groupBox_Freq2.ForeColor = System.Drawing.SystemColors.ControlText;
             this.Sensor_groupBox_Freq2.Location = new System.Drawing.Point(247, 145);
             this.Sensor_groupBox_Freq2.Name = "Sensor_groupBox_Freq2";
@@ -1642,6 +1648,7 @@ namespace IndiConf_3._0
             this.Sensor_groupBox_Freq3.Controls.Add(this.Sens_Freq3_Param_button);
             this.Sensor_groupBox_Freq3.Controls.Add(this.Delete_button_Freq3);
             this.Sensor_groupBox_Freq3.Enabled = false;
+            this.Sensor_groupBox_Freq3.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
             this.Sensor_groupBox_Freq3.ForeColor = System.Drawing.SystemColors.ControlText;
             this.Sensor_groupBox_Freq3.Location = new System.Drawing.Point(482, 145);
             this.Sensor_groupBox_Freq3.Name = "Sensor_groupBox_Freq3";
@@ -1677,6 +1684,7 @@ namespace IndiConf_3._0
             this.Sensor_groupBox_Freq4.Controls.Add(this.Sens_Freq4_Param_button);
             this.Sensor_groupBox_Freq4.Controls.Add(this.Delete_button_Freq4);
             this.Sensor_groupBox_Freq4.Enabled = false;
+            this.Sensor_groupBox_Freq4.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
             this.Sensor_groupBox_Freq4.ForeColor = System.Drawing.SystemColors.ControlText;
             this.Sensor_groupBox_Freq4.Location = new System.Drawing.Point(720, 145);
             this.Sensor_groupBox_Freq4.Name = "Sensor_groupBox_Freq4";
@@ -1712,6 +1720,7 @@ namespace IndiConf_3._0
             this.Sensor_groupBox_Imp1.Controls.Add(this.Sens_Imp1_Param_button);
             this.Sensor_groupBox_Imp1.Controls.Add(this.Delete_button_Imp1);
             this.Sensor_groupBox_Imp1.Enabled = false;
+            this.Sensor_groupBox_Imp1.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
             this.Sensor_groupBox_Imp1.ForeColor = System.Drawing.SystemColors.ControlText;
             this.Sensor_groupBox_Imp1.Location = new System.Drawing.Point(16, 260);
             this.Sensor_groupBox_Imp1.Name = "Sensor_groupBox_Imp1";
@@ -1747,6 +1756,7 @@ namespace IndiConf_3._0
             this.Sensor_groupBox_Imp2.Controls.Add(this.Sens_Imp2_Param_button);
             this.Sensor_groupBox_Imp2.Controls.Add(this.Delete_button_Imp2);
             this.Sensor_groupBox_Imp2.Enabled = false;
+            this.Sensor_groupBox_Imp2.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
             this.Sensor_groupBox_Imp2.ForeColor = System.Drawing.SystemColors.ControlText;
             this.Sensor_groupBox_Imp2.Location = new System.Drawing.Point(247, 260);
             this.Sensor_groupBox_Imp2.Name = "Sensor_groupBox_Imp2";
@@ -1782,6 +1792,7 @@ namespace IndiConf_3._0
             this.Sensor_groupBox_Imp3.Controls.Add(this.Sens_Imp3_Param_button);
             this.Sensor_groupBox_Imp3.Controls.Add(this.Delete_button_Imp3);
             this.Sensor_groupBox_Imp3.Enabled = false;
+            this.Sensor_groupBox_Imp3.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
             this.Sensor_groupBox_Imp3.ForeColor = System.Drawing.SystemColors.ControlText;
             this.Sensor_groupBox_Imp3.Location = new System.Drawing.Point(482, 260);
             this.Sensor_groupBox_Imp3.Name = "Sensor_groupBox_Imp3";
@@ -1817,6 +1828,7 @@ namespace IndiConf_3._0
             this.Sensor_groupBox_Imp4.Controls.Add(this.Sens_Imp4_Param_button);
             this.Sensor_groupBox_Imp4.Controls.Add(this.Delete_button_Imp4);
             this.Sensor_groupBox_Imp4.Enabled = false;
+            this.Sensor_groupBox_Imp4.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
             this.Sensor_groupBox_Imp4.ForeColor = System.Drawing.SystemColors.ControlText;
             this.Sensor_groupBox_Imp4.Location = new System.Drawing.Point(720, 260);
             this.Sensor_groupBox_Imp4.Name = "Sensor_groupBox_Imp4";
@@ -1852,6 +1864,7 @@ namespace IndiConf_3._0
             this.Sensor_groupBox_Din1.Controls.Add(this.Sens_Din1_Param_button);
             this.Sensor_groupBox_Din1.Controls.Add(this.Delete_button_Din1);
             this.Sensor_groupBox_Din1.Enabled = false;
+            this.Sensor_groupBox_Din1.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
             this.Sensor_groupBox_Din1.ForeColor = System.Drawing.SystemColors.ControlText;
             this.Sensor_groupBox_Din1.Location = new System.Drawing.Point(16, 375);
             this.Sensor_groupBox_Din1.Name = "Sensor_groupBox_Din1";
@@ -1887,6 +1900,7 @@ namespace IndiConf_3._0
             this.Sensor_groupBox_Din2.Controls.Add(this.Sens_Din2_Param_button);
             this.Sensor_groupBox_Din2.Controls.Add(this.Delete_button_Din2);
             this.Sensor_groupBox_Din2.Enabled = false;
+            this.Sensor_groupBox_Din2.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
             this.Sensor_groupBox_Din2.ForeColor = System.Drawing.SystemColors.ControlText;
             this.Sensor_groupBox_Din2.Location = new System.Drawing.Point(247, 375);
             this.Sensor_groupBox_Din2.Name = "Sensor_groupBox_Din2";
@@ -1922,6 +1936,7 @@ namespace IndiConf_3._0
             this.Sensor_groupBox_Din3.Controls.Add(this.Sens_Din3_Param_button);
             this.Sensor_groupBox_Din3.Controls.Add(this.Delete_button_Din3);
             this.Sensor_groupBox_Din3.Enabled = false;
+            this.Sensor_groupBox_Din3.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
             this.Sensor_groupBox_Din3.ForeColor = System.Drawing.SystemColors.ControlText;
             this.Sensor_groupBox_Din3.Location = new System.Drawing.Point(482, 375);
             this.Sensor_groupBox_Din3.Name = "Sensor_groupBox_Din3";
@@ -1957,6 +1972,7 @@ namespace IndiConf_3._0
             this.Sensor_groupBox_Din4.Controls.Add(this.Sens_Din4_Param_button);
             this.Sensor_groupBox_Din4.Controls.Add(this.Delete_button_Din4);
             this.Sensor_groupBox_Din4.Enabled = false;
+            this.Sensor_groupBox_Din4.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
             this.Sensor_groupBox_Din4.ForeColor = System.Drawing.SystemColors.ControlText;
             this.Sensor_groupBox_Din4.Location = new System.Drawing.Point(720, 375);
             this.Sensor_groupBox_Din4.Name = "Sensor_groupBox_Din4";

@@ -175,11 +175,6 @@ namespace ModbusRTU
         /// </summary>
         public void WriteFile(ushort reqDataLen, ushort recordNo, ushort regCount, byte[] data)
         {
-            if (reqDataLen < 7 || reqDataLen > 251)
-            {
-                throw new ArgumentOutOfRangeException("reqDataLen");
-            }
-
             int payload = reqDataLen - 7;
             byte[] pdu = new byte[2 + reqDataLen];
             pdu[0] = FC_WRITE_FILE;
