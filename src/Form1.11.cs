@@ -765,7 +765,7 @@ namespace IndiConf_3._0
 
 			// The clock's Event string is shown in the expression box, which is shared with
 			// virtual sensors.
-			Form_Clock_Sens.V_Expression_textBox.Text = Sens_Clock[index].Event;
+			Form_Clock_Sens.V_Expression_textBox.Text = Sens_Clock[index].Event+" ";
 			Form_Clock_Sens.Select_Ather_Sens_comboBox.SelectedIndex = index+1;
 
             Form_Clock_Sens.Event1_comboBox.Text = Sens_Clock[index].Event1;
