@@ -483,14 +483,14 @@ namespace IndiConf_3._0
             Slots[i].SensorsOperation = "";
          }
 
-         Slot1_radioButton_Standart.Select();
-         Slot2_radioButton_Standart.Select();
-         Slot3_radioButton_Standart.Select();
-         Slot4_radioButton_Standart.Select();
-         Slot5_radioButton_Standart.Select();
-         Slot6_radioButton_Standart.Select();
-         Slot7_radioButton_Standart.Select();
-         Slot8_radioButton_Standart.Select();
+         Slot1_radioButton_Standart.Checked = true;
+         Slot2_radioButton_Standart.Checked = true;
+         Slot3_radioButton_Standart.Checked = true;
+         Slot4_radioButton_Standart.Checked = true;
+         Slot5_radioButton_Standart.Checked = true;
+         Slot6_radioButton_Standart.Checked = true;
+         Slot7_radioButton_Standart.Checked = true;
+         Slot8_radioButton_Standart.Checked = true;
       }
 
       // Метод принемает строку-индентификатор датчика и возвращает обьект соответствующего датчика,
@@ -498,7 +498,7 @@ namespace IndiConf_3._0
       private Sensors get_sensor_obj(string Str)
       {
          // The identifier sets the sensor type and index. S0–S3 are analog, S4–S7 frequency,
-         // S8–S11 pulse, S12–S14 discrete, C0–C3 timers and V0–V3 virtual.
+         // S8–S11 pulse, S12–S15 discrete, C0–C3 timers and V0–V3 virtual.
          switch (Str)
          {
             // Датчики аналоговые.
@@ -523,6 +523,7 @@ namespace IndiConf_3._0
             case "S12": return Sens_DIn[0];
             case "S13": return Sens_DIn[1];
             case "S14": return Sens_DIn[2];
+            case "S15": return Sens_DIn[3];
 
             // Таймеры.
             case "C0": return Sens_Clock[0];
