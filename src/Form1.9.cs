@@ -483,14 +483,14 @@ namespace IndiConf_3._0
             Slots[i].SensorsOperation = "";
          }
 
-         Slot1_radioButton_Standart.Select();
-         Slot2_radioButton_Standart.Select();
-         Slot3_radioButton_Standart.Select();
-         Slot4_radioButton_Standart.Select();
-         Slot5_radioButton_Standart.Select();
-         Slot6_radioButton_Standart.Select();
-         Slot7_radioButton_Standart.Select();
-         Slot8_radioButton_Standart.Select();
+         Slot1_radioButton_Standart.Checked = true;
+         Slot2_radioButton_Standart.Checked = true;
+         Slot3_radioButton_Standart.Checked = true;
+         Slot4_radioButton_Standart.Checked = true;
+         Slot5_radioButton_Standart.Checked = true;
+         Slot6_radioButton_Standart.Checked = true;
+         Slot7_radioButton_Standart.Checked = true;
+         Slot8_radioButton_Standart.Checked = true;
       }
 
       // Метод принемает строку-индентификатор датчика и возвращает обьект соответствующего датчика,
