@@ -198,6 +198,7 @@ namespace IndiConf.Tests
                     Event(d, 1, 2, "50");
                 });
                 AddSensor(f, 10, d => { d.Koef_A_textBox.Text = "2,5"; d.Koef_B_textBox.Text = "1"; Event(d, 5, 1, "7"); });
+                // Discrete input 4 with an event: opening it back needs get_sensor_obj("S15").
                 AddSensor(f, 16, d => { d.Num_low_textBox.Text = "0"; d.Num_high_textBox.Text = "1"; Event(d, 3, 1, "1"); });
                 string saved = null;
                 Ui.Run(() =>

@@ -1,7 +1,5 @@
 using System;
-using System.IO;
 using System.Linq;
-using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using IndiConf_3._0;
 using Xunit;
@@ -314,65 +312,6 @@ namespace IndiConf.Tests
                     "Тип датчика не выбран", "Последним элементом в выражении должна быть константа" }, answers.Messages);
                 Ui.Close(f);
             }
-        }
-
-        /// <summary>Every stored field, leaving out the condition and value of unset events.</summary>
-        static string Stored(Sensors s)
-        {
-            return string.Join("; ", s.GetType().GetProperties().OrderBy(p => p.Name)
-                .Where(p => !Regex.IsMatch(p.Name, @"^(Condition|Value)\d$") || (string)s.GetType().GetProperty("Event" + p.Name.Last()).GetValue(s) != "Нет")
-                .Select(p => p.Name + "=" + p.GetValue(s)));
-        }
-
-        static void InFolder(Form1 f, string button, string folder)
-        {
-            using (Ui.Answer(d => d.Controls.OfType<Button>().Single(b => b.Text == "OK").PerformClick()))
-            {
-                Ui.Run(() => Ui.Get<FolderBrowserDialog>(f, "folderBrowserDialog1").SelectedPath = folder);
-                Click(f, button);
-            }
-        }
-
-        [Fact]
-        public void SensorsAddedInTheDialogsAreSavedAndLoadedBackWithTheirEvents()
-        {
-            string folder = Path.Combine(Path.GetTempPath(), "sensor-tests-" + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(folder);
-            using (var answers = Ui.Answer())
-            {
-                Form1 f = Ui.Open();
-                AddAnalog1(f);
-                AddStandard(f, 6, d =>
-                {
-                    d.Alpha_textBox.Text = d.Bottom_level_textBox.Text = "1";
-                    d.Top_level_textBox.Text = "9";
-                    Point(d, 1, "1", "2");
-                    Point(d, 4, "3", "4");
-                });
-                AddStandard(f, 12, d => { d.Koef_A_textBox.Text = "2,5"; d.Koef_B_textBox.Text = "1"; });
-                AddStandard(f, 16, d =>
-                {
-                    d.Num_low_textBox.Text = "0";
-                    d.Num_high_textBox.Text = "1";
-                    SetEvent(d, 1, Out1, "=", "1");
-                    SetEvent(d, 2, Archive, "=", "0");
-                });
-                AddOther(f, 2, Din4, "=", "1");
-                AddOther(f, 7, An1, "/", "4");
-                Sensors[] added = { f.Sens_An[0], f.Sens_Freq[1], f.Sens_Imp[3], f.Sens_DIn[3], f.Sens_Clock[1], f.Sens_Virtual[2] };
-                string[] saved = added.Select(Stored).ToArray();
-                InFolder(f, "Save_File_button", folder);
-                Ui.Close(f);
-
-                Form1 g = Ui.Open();
-                InFolder(g, "Load_File_button", folder);
-                Sensors[] loaded = { g.Sens_An[0], g.Sens_Freq[1], g.Sens_Imp[3], g.Sens_DIn[3], g.Sens_Clock[1], g.Sens_Virtual[2] };
-                Assert.Equal(saved, loaded.Select(Stored).ToArray());
-                Assert.True(BoxEnabled(g, "Din4") && BoxEnabled(g, "V3"));
-                Ui.Close(g);
-                Assert.Empty(answers.Messages);
-            }
-            Directory.Delete(folder, true);
         }
     }
 }
