@@ -75,10 +75,6 @@ namespace IndiConf.Tests
         static Form1 OpenOn(string port = Device.Port)
         {
             Form1 f = Ui.Open();
-            // The dialogs take their owner from Form.ActiveForm.
-            bool active = false;
-            for (int i = 0; i < 50 && !active; i++, Ui.Settle(100))
-                Ui.Run(() => active = Form.ActiveForm == f);
             Ui.Run(() => Ui.Get<ComboBox>(f, "Com_Port_comboBox").SelectedItem = port);
             return f;
         }

@@ -61,8 +61,8 @@ namespace IndiConf.Tests
         }
 
         /// <summary>
-        /// Opens the main window as Program does and waits until it is shown; unless the state of
-        /// the last run is kept, the settings files are the fresh ones first.
+        /// Opens the main window as Program does and waits until it is the active window; unless
+        /// the state of the last run is kept, the settings files are the fresh ones first.
         /// </summary>
         public static Form1 Open(bool keepSettings = false)
         {
@@ -73,7 +73,10 @@ namespace IndiConf.Tests
                     File.Copy(file, AppDomain.CurrentDomain.BaseDirectory + Path.GetFileName(file), true);
             Form1 f = null;
             Run(() => { f = new Form1(); f.Show(); });
-            Settle();
+            // The dialogs take their owner from Form.ActiveForm.
+            bool active = false;
+            for (int i = 0; i < 50 && !active; i++, Settle(100))
+                Run(() => active = Form.ActiveForm == f);
             return f;
         }
 
