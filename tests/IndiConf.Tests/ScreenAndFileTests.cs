@@ -15,8 +15,9 @@ namespace IndiConf.Tests
 
         static T C<T>(Form1 f, string name) { return Ui.Get<T>(f, name); }
 
-        // "Добавить датчик" and its dialog, filled as a user does. The button hands the dialog
-        // Form.ActiveForm, so the user has the main window active first.
+        // "Добавить датчик" and its dialog, filled as a user does: each field the dialog requires,
+        // then the test's own. The button hands the dialog Form.ActiveForm, so the user has the
+        // main window active first.
         static void AddSensor(Form1 f, int type, Action<Form2> fill)
         {
             bool active = false;
@@ -27,6 +28,9 @@ namespace IndiConf.Tests
                 f.button1.PerformClick();
                 Form2 d = Application.OpenForms.OfType<Form2>().Single();
                 d.Select_Sens_comboBox.SelectedIndex = type;
+                d.Bottom_level_textBox.Text = "0"; d.Top_level_textBox.Text = "10";
+                d.dataGridView1.Rows[0].Cells[1].Value = d.dataGridView1.Rows[1].Cells[1].Value = "0";
+                d.Koef_A_textBox.Text = d.Koef_B_textBox.Text = d.Num_low_textBox.Text = d.Num_high_textBox.Text = "1";
                 fill(d);
                 d.Add_Sens_button.PerformClick();
             });

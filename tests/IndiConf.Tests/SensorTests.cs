@@ -270,7 +270,7 @@ namespace IndiConf.Tests
         }
 
         [Fact]
-        public void DialogsRefuseAMissingTypeOrAnIncompleteEventAndCloseBoxesFreeTheMainWindow()
+        public void DialogsRefuseAMissingTypeFieldOrScalePointOrAnIncompleteEventAndCloseBoxesFreeTheMainWindow()
         {
             using (var answers = Ui.Answer())
             {
@@ -280,15 +280,24 @@ namespace IndiConf.Tests
                 {
                     d.Add_Sens_button.PerformClick();
                     d.Select_Sens_comboBox.SelectedIndex = 9;
+                    d.Koef_A_textBox.Text = "1";
+                    d.Add_Sens_button.PerformClick();
+                    d.Koef_B_textBox.Text = "0";
                     SetEvent(d, 3, Out1, "Нет", "1");
                     d.Add_Sens_button.PerformClick();
                     SetEvent(d, 3, Out1, "<", "");
                     d.Add_Sens_button.PerformClick();
                     SetEvent(d, 3, Out1, "<", "x");
                     d.Add_Sens_button.PerformClick();
+                    d.Select_Sens_comboBox.SelectedIndex = 1;
+                    d.Bottom_level_textBox.Text = "4";
+                    d.Top_level_textBox.Text = "20";
+                    Point(d, 1, "0", "0");
+                    Point(d, 2, "10", "");
+                    d.Add_Sens_button.PerformClick();
                 });
                 Assert.True(IsOpen<Form2>());
-                Assert.Equal(0, f.Sens_Imp[0].Open_Flag);
+                Assert.Equal(0, f.Sens_Imp[0].Open_Flag + f.Sens_An[0].Open_Flag);
                 InDialog<Form2>(d => d.Close());
                 Assert.True(f.Enabled);
                 Assert.False(BoxEnabled(f, "Imp1"));
@@ -307,8 +316,8 @@ namespace IndiConf.Tests
                 });
                 Assert.True(f.Enabled);
                 Assert.False(BoxEnabled(f, "C1"));
-                Assert.Equal(new[] { "Тип датчика не выбран", "Не задано условие сравнения для третьего события",
-                    "Не задано сравниваемое значение для третьего события", "Граничная величина должна быть числовым значением",
+                Assert.Equal(new[] { "Тип датчика не выбран", "Не задан коэффициент A или B", "Не задано условие сравнения для третьего события",
+                    "Не задано сравниваемое значение для третьего события", "Граничная величина должна быть числовым значением", "Не задан X или Y точки шкалы 2",
                     "Тип датчика не выбран", "Последним элементом в выражении должна быть константа" }, answers.Messages);
                 Ui.Close(f);
             }
