@@ -15,35 +15,35 @@ namespace IndiConf_3._0
         {
             // Copy is the only effect offered, which matches the Copy that the slots' DragEnter
             // handlers set.
-            pictureBox6.DoDragDrop(pictureBox6.Image, DragDropEffects.Copy);
+            pictureBox6.DoDragDrop(new DataObject(DataFormats.Bitmap, pictureBox6.Image), DragDropEffects.Copy);
         }
         private void pictureBox7_MouseDown(Object sender, MouseEventArgs e) 
         {
-            pictureBox7.DoDragDrop(pictureBox7.Image, DragDropEffects.Copy);
+            pictureBox7.DoDragDrop(new DataObject(DataFormats.Bitmap, pictureBox7.Image), DragDropEffects.Copy);
         }
         private void pictureBox8_MouseDown(Object sender, MouseEventArgs e) 
         {
-            pictureBox8.DoDragDrop(pictureBox8.Image, DragDropEffects.Copy);
+            pictureBox8.DoDragDrop(new DataObject(DataFormats.Bitmap, pictureBox8.Image), DragDropEffects.Copy);
         }
         private void pictureBox25_MouseDown(Object sender, MouseEventArgs e) 
         {
-            pictureBox25.DoDragDrop(pictureBox25.Image, DragDropEffects.Copy);
+            pictureBox25.DoDragDrop(new DataObject(DataFormats.Bitmap, pictureBox25.Image), DragDropEffects.Copy);
         }
         private void pictureBox26_MouseDown(Object sender, MouseEventArgs e) 
         {
-            pictureBox26.DoDragDrop(pictureBox26.Image, DragDropEffects.Copy);
+            pictureBox26.DoDragDrop(new DataObject(DataFormats.Bitmap, pictureBox26.Image), DragDropEffects.Copy);
         }
         private void pictureBox53_MouseDown(Object sender, MouseEventArgs e) 
         {
-            pictureBox53.DoDragDrop(pictureBox53.Image, DragDropEffects.Copy);
+            pictureBox53.DoDragDrop(new DataObject(DataFormats.Bitmap, pictureBox53.Image), DragDropEffects.Copy);
         }
         private void pictureBox54_MouseDown(Object sender, MouseEventArgs e) 
         {
-            pictureBox54.DoDragDrop(pictureBox54.Image, DragDropEffects.Copy);
+            pictureBox54.DoDragDrop(new DataObject(DataFormats.Bitmap, pictureBox54.Image), DragDropEffects.Copy);
         }
         private void pictureBox55_MouseDown(Object sender, MouseEventArgs e) 
         {
-            pictureBox55.DoDragDrop(pictureBox55.Image, DragDropEffects.Copy);
+            pictureBox55.DoDragDrop(new DataObject(DataFormats.Bitmap, pictureBox55.Image), DragDropEffects.Copy);
         }
         private void pictureBox9_DragDrop(Object sender, DragEventArgs e) 
         {

@@ -239,27 +239,27 @@ namespace IndiConf_3._0
       {
          // Copy leaves the source image in place, so the same button can be dropped into several
          // slots.
-         pictureBox1.DoDragDrop(pictureBox1.Image, DragDropEffects.Copy);
+         pictureBox1.DoDragDrop(new DataObject(DataFormats.Bitmap, pictureBox1.Image), DragDropEffects.Copy);
       }
 
       private void pictureBox2_MouseDown(object sender, MouseEventArgs e)
       {
-         pictureBox2.DoDragDrop(pictureBox2.Image, DragDropEffects.Copy);
+         pictureBox2.DoDragDrop(new DataObject(DataFormats.Bitmap, pictureBox2.Image), DragDropEffects.Copy);
       }
 
       private void pictureBox3_MouseDown(object sender, MouseEventArgs e)
       {
-         pictureBox3.DoDragDrop(pictureBox3.Image, DragDropEffects.Copy);
+         pictureBox3.DoDragDrop(new DataObject(DataFormats.Bitmap, pictureBox3.Image), DragDropEffects.Copy);
       }
 
       private void pictureBox4_MouseDown(object sender, MouseEventArgs e)
       {
-         pictureBox4.DoDragDrop(pictureBox4.Image, DragDropEffects.Copy);
+         pictureBox4.DoDragDrop(new DataObject(DataFormats.Bitmap, pictureBox4.Image), DragDropEffects.Copy);
       }
 
       private void pictureBox5_MouseDown(object sender, MouseEventArgs e)
       {
-         pictureBox5.DoDragDrop(pictureBox5.Image, DragDropEffects.Copy);
+         pictureBox5.DoDragDrop(new DataObject(DataFormats.Bitmap, pictureBox5.Image), DragDropEffects.Copy);
       }
 
       // Задача метода: вычищает выпадающие списки в комбобоксах любых версий слотов.
