@@ -465,52 +465,60 @@ namespace IndiConf_3._0
             // refused at the drop.
             if (e.Data.GetDataPresent(DataFormats.Bitmap))
                 e.Effect = DragDropEffects.Copy;
-            // The dragged bitmap is shown in the slot as soon as the drag enters. DragLeave clears
-            // it again if the drop does not happen, and DragDrop sets it for good. This runs even
-            // when no Bitmap format is present, in which case GetData is expected to give null and
-            // the slot shows nothing.
+            // The dragged bitmap is shown in the slot as soon as the drag enters. DragLeave puts
+            // back the slot's own image if the drop does not happen, and DragDrop sets it for
+            // good. This runs even when no Bitmap format is present, in which case GetData is
+            // expected to give null and the slot shows nothing.
+            image_before_drag = pictureBox9.Image;
             pictureBox9.Image = (Bitmap)e.Data.GetData(DataFormats.Bitmap);
         }
         private void pictureBox10_DragEnter(Object sender, DragEventArgs e) 
         {
             if (e.Data.GetDataPresent(DataFormats.Bitmap))
                 e.Effect = DragDropEffects.Copy;
+            image_before_drag = pictureBox10.Image;
             pictureBox10.Image = (Bitmap)e.Data.GetData(DataFormats.Bitmap);
         }
         private void pictureBox11_DragEnter(Object sender, DragEventArgs e) 
         {
             if (e.Data.GetDataPresent(DataFormats.Bitmap))
                 e.Effect = DragDropEffects.Copy;
+            image_before_drag = pictureBox11.Image;
             pictureBox11.Image = (Bitmap)e.Data.GetData(DataFormats.Bitmap);
         }
         private void pictureBox12_DragEnter(Object sender, DragEventArgs e) 
         {
             if (e.Data.GetDataPresent(DataFormats.Bitmap))
                 e.Effect = DragDropEffects.Copy;
+            image_before_drag = pictureBox12.Image;
             pictureBox12.Image = (Bitmap)e.Data.GetData(DataFormats.Bitmap);
         }
         private void pictureBox13_DragEnter(Object sender, DragEventArgs e) 
         {
             if (e.Data.GetDataPresent(DataFormats.Bitmap))
                 e.Effect = DragDropEffects.Copy;
+            image_before_drag = pictureBox13.Image;
             pictureBox13.Image = (Bitmap)e.Data.GetData(DataFormats.Bitmap);
         }
         private void pictureBox14_DragEnter(Object sender, DragEventArgs e) 
         {
             if (e.Data.GetDataPresent(DataFormats.Bitmap))
                 e.Effect = DragDropEffects.Copy;
+            image_before_drag = pictureBox14.Image;
             pictureBox14.Image = (Bitmap)e.Data.GetData(DataFormats.Bitmap);
         }
         private void pictureBox15_DragEnter(Object sender, DragEventArgs e) 
         {
             if (e.Data.GetDataPresent(DataFormats.Bitmap))
                 e.Effect = DragDropEffects.Copy;
+            image_before_drag = pictureBox15.Image;
             pictureBox15.Image = (Bitmap)e.Data.GetData(DataFormats.Bitmap);
         }
         private void pictureBox16_DragEnter(Object sender, DragEventArgs e) 
         {
             if (e.Data.GetDataPresent(DataFormats.Bitmap))
                 e.Effect = DragDropEffects.Copy;
+            image_before_drag = pictureBox16.Image;
             pictureBox16.Image = (Bitmap)e.Data.GetData(DataFormats.Bitmap);
         }
         /// <summary>
@@ -581,41 +589,43 @@ namespace IndiConf_3._0
                 pictureBox24.Image = null;
             }
         }
+        // The slot image from before the drag that is over a slot now.
+        private Image image_before_drag;
         /// <summary>
-        /// This clears the hover image that DragEnter set. It also wipes whatever was in the slot
-        /// before the drag passed over it, and it does not touch the matching indicator box.
+        /// This puts back the image the slot had before DragEnter showed the dragged one, so the
+        /// slot and its indicator box still agree.
         /// </summary>
         private void pictureBox9_DragLeave(Object sender, EventArgs e) 
         {
-            pictureBox9.Image = null;
+            pictureBox9.Image = image_before_drag;
         }
         private void pictureBox10_DragLeave(Object sender, EventArgs e) 
         {
-            pictureBox10.Image = null;
+            pictureBox10.Image = image_before_drag;
         }
         private void pictureBox11_DragLeave(Object sender, EventArgs e) 
         {
-            pictureBox11.Image = null;
+            pictureBox11.Image = image_before_drag;
         }
         private void pictureBox12_DragLeave(Object sender, EventArgs e) 
         {
-            pictureBox12.Image = null;
+            pictureBox12.Image = image_before_drag;
         }
         private void pictureBox13_DragLeave(Object sender, EventArgs e) 
         {
-            pictureBox13.Image = null;
+            pictureBox13.Image = image_before_drag;
         }
         private void pictureBox14_DragLeave(Object sender, EventArgs e) 
         {
-            pictureBox14.Image = null;
+            pictureBox14.Image = image_before_drag;
         }
         private void pictureBox15_DragLeave(Object sender, EventArgs e) 
         {
-            pictureBox15.Image = null;
+            pictureBox15.Image = image_before_drag;
         }
         private void pictureBox16_DragLeave(Object sender, EventArgs e) 
         {
-            pictureBox16.Image = null;
+            pictureBox16.Image = image_before_drag;
         }
         private void Slot_tabControl_SelectedIndexChanged(Object sender, EventArgs e)
         {

@@ -160,6 +160,9 @@ namespace IndiConf.Tests
                     C<TabControl>(f, "tabControl1").SelectedIndex = 0;
                     Screen(f, 1, "pictureBox4", Analog1, Pulse2, true, "Давление", "кПа");
                     PictureBox icon = C<PictureBox>(f, "pictureBox9"), preview = C<PictureBox>(f, "pictureBox17");
+                    // Another icon dragged over the set screen and away again leaves its icon.
+                    Ui.Call(icon, "OnDragEnter", new DragEventArgs(new DataObject(DataFormats.Bitmap, C<PictureBox>(f, "pictureBox7").Image), 0, 0, 0, DragDropEffects.Copy, DragDropEffects.None));
+                    Ui.Call(icon, "OnDragLeave", EventArgs.Empty);
                     Assert.Equal("3", icon.Image.Tag);
                     Assert.NotNull(preview.Image);
                     Assert.NotSame(icon.Image, preview.Image);
