@@ -578,9 +578,9 @@ namespace IndiConf_3._0
             // Slot settings are collected from the form before the folder is chosen, so they are
             // saved even if nothing else changed.
             save_slots_data();
-            folderBrowserDialog1.ShowDialog();
-            // An empty path means no folder was selected, and nothing is written.
-            if (folderBrowserDialog1.SelectedPath == string.Empty)
+            // A cancelled dialog or an empty path means no folder was selected, and nothing is
+            // written.
+            if (folderBrowserDialog1.ShowDialog() != DialogResult.OK || folderBrowserDialog1.SelectedPath == string.Empty)
             {
                 return;
             }	
@@ -605,8 +605,7 @@ namespace IndiConf_3._0
         //==========================================================
         private void Load_File_button_Click(object sender, EventArgs e)
         {
-            folderBrowserDialog1.ShowDialog();
-            if (folderBrowserDialog1.SelectedPath == string.Empty)
+            if (folderBrowserDialog1.ShowDialog() != DialogResult.OK || folderBrowserDialog1.SelectedPath == string.Empty)
             {
                 return;					
             }

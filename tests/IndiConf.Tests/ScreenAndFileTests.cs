@@ -299,7 +299,7 @@ namespace IndiConf.Tests
         }
 
         [Fact]
-        public void OpeningAFolderWithoutTheFilesGivesTheMessage()
+        public void OpeningAFolderWithoutTheFilesGivesTheMessageAndACancelledFolderIsLeftAlone()
         {
             string dir = NewFolder("Empty");
             Form1 f = Ui.Open();
@@ -322,9 +322,24 @@ namespace IndiConf.Tests
                     Assert.Equal("0 10|0 100", f.Sens_Freq[0].ScaleX + "|" + f.Sens_Freq[0].ScaleY);
                     Assert.True(f.Sensor_groupBox_Freq1.Enabled);
                 });
-                Ui.Close(f);
                 Assert.Empty(answers.Messages);
             }
+            // The dialog still holds that folder; cancelling it neither writes nor opens it.
+            string sensors = File.ReadAllText(Path.Combine(dir, "Sensors.ini"));
+            AddSensor(f, 3, d => { });
+            foreach (string button in new[] { "Save_File_button", "Load_File_button" })
+                using (var answers = Ui.Answer(d => d.Controls.OfType<Button>().First(b => b.Text == "Cancel").PerformClick()))
+                {
+                    Ui.Run(() =>
+                    {
+                        C<FolderBrowserDialog>(f, "folderBrowserDialog1").SelectedPath = dir;
+                        C<Button>(f, button).PerformClick();
+                    });
+                    Assert.Empty(answers.Messages);
+                }
+            Ui.Run(() => Assert.Equal(1, f.Sens_An[2].Open_Flag));
+            Ui.Close(f);
+            Assert.Equal(sensors, File.ReadAllText(Path.Combine(dir, "Sensors.ini")));
             Directory.Delete(dir, true);
         }
     }
