@@ -603,7 +603,7 @@ namespace IndiConf_3._0
          do
          {
             // Цикл записи очередного числа первой строки шкалы.
-            while (x_digit_len != i && Sensor.ScaleX[i] != ' ')
+            while (i < x_digit_len && Sensor.ScaleX[i] != ' ')
             {
                // Символ по символу сдвигаем в боковом направлении, дописывая цифры и буквы, порой с десятичной точкой.
                Temp_Str = Temp_Str + Sensor.ScaleX[i];
@@ -665,7 +665,7 @@ namespace IndiConf_3._0
          do
          {
             // Цикл записи очередного числа первой строки шкалы.
-            while (x_digit_len != i && Sensor.ScaleX[i] != ' ')
+            while (i < x_digit_len && Sensor.ScaleX[i] != ' ')
             {
                // Символ по символу сдвигаем в боковом направлении, дописывая цифры и буквы, порой с десятичной точкой.
                Temp_Str = Temp_Str + Sensor.ScaleX[i];

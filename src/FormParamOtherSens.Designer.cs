@@ -827,6 +827,9 @@ namespace IndiConf_3._0
                 Add_V_Operat_C_button.Enabled = false;
                 Add_V_Sens_button.Enabled = false;
                 V_Sens_Clear_button.Enabled = false;
+                V_Const_textBox.Enabled = false;
+                V_Const_label.Enabled = false;
+                Add_V_Const_button.Enabled = false;
 
                 Event1_comboBox.Enabled = false;
                 Event1_label.Enabled = false;
