@@ -56,13 +56,17 @@ namespace IndiConf.Tests
         }
 
         // Drags palette box `icon` onto the slot box of screen n: the box's wired DragEnter and
-        // DragDrop get the bitmap as DoDragDrop hands it.
-        static void Drop(Form1 f, int n, string icon)
+        // DragDrop get the bitmap as DoDragDrop hands it. With leave, the drag goes away again
+        // instead of dropping.
+        static void Drop(Form1 f, int n, string icon, bool leave = false)
         {
             PictureBox slot = C<PictureBox>(f, "pictureBox" + (8 + n));
             var e = new DragEventArgs(new DataObject(DataFormats.Bitmap, C<PictureBox>(f, icon).Image), 0, 0, 0, DragDropEffects.Copy, DragDropEffects.None);
             Ui.Call(slot, "OnDragEnter", e);
-            Ui.Call(slot, "OnDragDrop", e);
+            if (leave)
+                Ui.Call(slot, "OnDragLeave", EventArgs.Empty);
+            else
+                Ui.Call(slot, "OnDragDrop", e);
         }
 
         // Screen n in the standard mode: icon, sensor 1, sensor 2 with + or -, header and units.
@@ -161,8 +165,7 @@ namespace IndiConf.Tests
                     Screen(f, 1, "pictureBox4", Analog1, Pulse2, true, "Давление", "кПа");
                     PictureBox icon = C<PictureBox>(f, "pictureBox9"), preview = C<PictureBox>(f, "pictureBox17");
                     // Another icon dragged over the set screen and away again leaves its icon.
-                    Ui.Call(icon, "OnDragEnter", new DragEventArgs(new DataObject(DataFormats.Bitmap, C<PictureBox>(f, "pictureBox7").Image), 0, 0, 0, DragDropEffects.Copy, DragDropEffects.None));
-                    Ui.Call(icon, "OnDragLeave", EventArgs.Empty);
+                    Drop(f, 1, "pictureBox7", leave: true);
                     Assert.Equal("3", icon.Image.Tag);
                     Assert.NotNull(preview.Image);
                     Assert.NotSame(icon.Image, preview.Image);
