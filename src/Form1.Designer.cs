@@ -4,7 +4,7 @@ namespace IndiConf_3._0
     {
         /// <summary>
         /// Создаёт все элементы формы, раскладывает страницы экранов и датчиков,
-        /// верхнюю панель и вызывает части 3-6 в их порядке.
+        /// верхнюю панель и вызывает остальные части раскладки по порядку.
         /// </summary>
         private void InitializeComponent()
         {
@@ -2002,11 +2002,11 @@ namespace IndiConf_3._0
             this.Delete_button_Din4.Text = "Удалить";
             this.Delete_button_Din4.UseVisualStyleBackColor = true;
             this.Delete_button_Din4.Click += new System.EventHandler(this.Delete_button_Din4_Click);
-            // Остальные элементы настраиваются по частям.
-            InitializeComponentPart3();
-            InitializeComponentPart4();
-            InitializeComponentPart5();
-            InitializeComponentPart6();
+            // Остальные элементы настраиваются в файлах Form1.*.Designer.cs.
+            InitializeScreenPages();
+            InitializePaletteAndPages();
+            InitializeSensorValues();
+            InitializeUnusedPages();
             // 
             // label118
             // 

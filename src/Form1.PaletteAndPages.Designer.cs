@@ -11,7 +11,7 @@ namespace IndiConf_3._0
 		/// Images load from the form's resources by name-based keys, so renaming a control breaks
 		/// them.
 		/// </summary>
-		private void InitializeComponentPart4()
+		private void InitializePaletteAndPages()
 		{
 		    System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Form1));
 			this.pictureBox6.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;

@@ -10,7 +10,7 @@ namespace IndiConf_3._0
         /// <summary>
         /// Screen tabs 4 to 8 share one identical layout; headers cap at 15 characters.
         /// </summary>
-        private void InitializeComponentPart3()
+        private void InitializeScreenPages()
         {
             ComponentResourceManager resources = new ComponentResourceManager(typeof(Form1));
             this.Slot4_groupBox.Controls.Add(this.Slot4_radioButton_Service);

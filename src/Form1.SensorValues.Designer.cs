@@ -2,7 +2,7 @@ namespace IndiConf_3._0
 {
     public partial class Form1
     {
-        private void InitializeComponentPart5()
+        private void InitializeSensorValues()
         {
             //
             // Impulse_Sensor_Value_groupBox

@@ -3,7 +3,7 @@ namespace IndiConf_3._0
     public partial class Form1
         : System.Windows.Forms.Form
     {
-        private void InitializeComponentPart6()
+        private void InitializeUnusedPages()
         {
             radioButton5.Name = "radioButton5";
             radioButton5.Size = new System.Drawing.Size(42, 35);
