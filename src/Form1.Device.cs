@@ -22,7 +22,7 @@ namespace IndiConf_3._0
             {
                 switch (type_device)
                     {
-                    case 0:
+                    case SENSORS_FILE:
                             IniFile ini_sensor = new IniFile(System.AppDomain.CurrentDomain.BaseDirectory + "Sensors.ini");
                             // The file is cut to a single zero byte before the Save method fills
                             // it, so no keys from an earlier run stay in it.
@@ -33,14 +33,14 @@ namespace IndiConf_3._0
                             file = File.ReadAllBytes(System.AppDomain.CurrentDomain.BaseDirectory + "Sensors.ini");
                             break;
 
-                        case 1:
+                        case EVENTS_FILE:
                             File.WriteAllBytes(System.AppDomain.CurrentDomain.BaseDirectory + "Events.ini", byte_buf_1);
                             IniFile ini_event = new IniFile(System.AppDomain.CurrentDomain.BaseDirectory + "Events.ini");
                             SaveDataToEventsFile(ini_event);
                             file = File.ReadAllBytes(System.AppDomain.CurrentDomain.BaseDirectory + "Events.ini");
                             break;
 
-                        case 2:
+                        case MENU_FILE:
                             File.WriteAllBytes(System.AppDomain.CurrentDomain.BaseDirectory + "Menu.ini", byte_buf_1);
                             IniFile ini_menu = new IniFile(System.AppDomain.CurrentDomain.BaseDirectory + "Menu.ini");
                             SaveDataToMenuFile(ini_menu);
@@ -52,7 +52,7 @@ namespace IndiConf_3._0
 
             // These limits are checked against the unpadded length. Sensors may take up to 700
             // bytes, events 400 and menu 500.
-            ushort file_data_len = 0, buf_data_len = 0, crc_buf = 0, address_first_file = 0, rd_address_first_file = 0, max_count_of_files = 0;
+            ushort file_data_len = 0, buf_data_len = 0, crc_buf = 0, len_addr = 0, CRC_addr = 0, file_addr = 0;
 
                 // Check the file is empty
                 if (file.Length == 0)
@@ -62,21 +62,21 @@ namespace IndiConf_3._0
                 }
 
                 // Check the file's size
-                if (file.Length > 700 & type_device == 0)
+                if (file.Length > CONFIG_SENS_MAX_SIZE & type_device == SENSORS_FILE)
                 {
-                    MessageBox.Show("  Величина файла конфигурации датчиков не должна превышать  "+(ushort)700+" байт  ");
+                    MessageBox.Show("  Величина файла конфигурации датчиков не должна превышать  "+CONFIG_SENS_MAX_SIZE+" байт  ");
                 return 0;
                 }
 
-                if (file.Length > 400 & type_device == 1)
+                if (file.Length > CONFIG_IVENTS_MAX_SIZE & type_device == EVENTS_FILE)
                 {
-                    MessageBox.Show("  Величина файла конфигурации событий не должна превышать  "+(ushort)400+" байт  ");
+                    MessageBox.Show("  Величина файла конфигурации событий не должна превышать  "+CONFIG_IVENTS_MAX_SIZE+" байт  ");
                 return 0;
                 }
 
-                if (file.Length > 500 & type_device == 2)
+                if (file.Length > CONFIG_SLOTS_MAX_SIZE & type_device == MENU_FILE)
                 {
-                    MessageBox.Show("  Величина файла конфигурации слотов меню не должна превышать  "+(ushort)500+" байт  ");
+                    MessageBox.Show("  Величина файла конфигурации слотов меню не должна превышать  "+CONFIG_SLOTS_MAX_SIZE+" байт  ");
                 return 0;
                 }
 
@@ -92,7 +92,7 @@ namespace IndiConf_3._0
                 DisableButtons();
                 progressBar1.Value = 0;
 
-                byte[] buf_data = new byte[220];
+                byte[] buf_data = new byte[MAX_BUFFER_SIZE];
                 file_data_len = (ushort)file.Length;
 
                 // The bytes go out as 16-bit registers, so an odd-length file gets one zero byte
@@ -108,7 +108,7 @@ namespace IndiConf_3._0
                 crc_buf = CRC16.GetCRC16(file, file_data_len, 0xFFFF);
                 // Fills in the data base address and the two addresses that take the CRC and the
                 // length for this section.
-                GetWRAddreses(ref address_first_file, ref rd_address_first_file, ref max_count_of_files, type_device);
+                GetWRAddreses(ref len_addr, ref CRC_addr, ref file_addr, type_device);
 
                 MyModBus = new Modbus(serialPort1, mb_id);
 
@@ -121,17 +121,17 @@ namespace IndiConf_3._0
                     // which is 7 + 220 and matches the formula the last chunk uses. For a 500-byte
                     // file, chunks go to offsets 0 and 220. The remaining 60 bytes are sent as
                     // WriteFile(67, base + 440, 31).
-                    while (file_data_len > 220)
+                    while (file_data_len > MAX_BUFFER_SIZE)
                     {
-                        Array.Copy(file, buf_data_len, buf_data, 0, 220);
+                        Array.Copy(file, buf_data_len, buf_data, 0, MAX_BUFFER_SIZE);
                         // The target address is the base plus the byte offset within the file.
-                        MyModBus.WriteFile(0xE3, (ushort)(max_count_of_files + buf_data_len), 0x6E, buf_data);
-                        buf_data_len = (ushort)(buf_data_len + 220);
+                        MyModBus.WriteFile(0xE3, (ushort)(file_addr + buf_data_len), 0x6E, buf_data);
+                        buf_data_len = (ushort)(buf_data_len + MAX_BUFFER_SIZE);
 
-                        if (file_data_len > 220)
+                        if (file_data_len > MAX_BUFFER_SIZE)
                         {
-                            progressBar1.Value = progressBar1.Value + 220;
-                            file_data_len = (ushort)(file_data_len - 220);
+                            progressBar1.Value = progressBar1.Value + MAX_BUFFER_SIZE;
+                            file_data_len = (ushort)(file_data_len - MAX_BUFFER_SIZE);
                         }
                         // The device gets a pause between chunks before the next frame arrives.
                         System.Threading.Thread.Sleep(100);
@@ -148,18 +148,18 @@ namespace IndiConf_3._0
                         file_data_len++;
                         // The first argument is 7 plus the byte count, and the last is the
                         // register count plus one. For 60 bytes that gives 67 and 31.
-                        MyModBus.WriteFile((ushort)(0x7 + file_data_len), (ushort)(max_count_of_files + buf_data_len), (ushort)((file_data_len / 2) + 1), buf_data);
+                        MyModBus.WriteFile((ushort)(0x7 + file_data_len), (ushort)(file_addr + buf_data_len), (ushort)((file_data_len / 2) + 1), buf_data);
                     }
 
                     // The CRC goes after all the data and before the length. BitConverter uses the
                     // machine's byte order, which is little-endian on Windows.
                     buf_data = BitConverter.GetBytes(crc_buf);
-                    MyModBus.WriteFile(0x09, rd_address_first_file, 0x01, buf_data);
+                    MyModBus.WriteFile(0x09, CRC_addr, 0x01, buf_data);
                     // file.Length now includes any pad byte, so the length sent is always even.
                     file_data_len = (ushort)file.Length;
                     buf_data = BitConverter.GetBytes(file_data_len);
                     // The length is written last, after the data and the CRC are in place.
-                    MyModBus.WriteFile(0x09, address_first_file, 0x01, buf_data);
+                    MyModBus.WriteFile(0x09, len_addr, 0x01, buf_data);
                     
                     progressBar1.Value = progressBar1.Maximum;
 
@@ -183,9 +183,9 @@ namespace IndiConf_3._0
         private void Read_device_button_Click(object sender, EventArgs e)
         {
 
-            if (ReadFromDevice(0) == 0) return;
-            if (ReadFromDevice(1) == 0) return;
-            if (ReadFromDevice(2) == 0) return;
+            if (ReadFromDevice(SENSORS_FILE) == 0) return;
+            if (ReadFromDevice(EVENTS_FILE) == 0) return;
+            if (ReadFromDevice(MENU_FILE) == 0) return;
 
             // The INI files are opened after reading, so they hold what the device just sent.
             IniFile ini_sensor = new IniFile(System.AppDomain.CurrentDomain.BaseDirectory + "Sensors.ini");
@@ -222,9 +222,9 @@ namespace IndiConf_3._0
             save_slots_data();
             if (check_slots_data(this.Slot_tabControl.SelectedIndex) == 0) return;
 
-            if (WriteToDevice(0) == 0) { progressBar1.Value = 0; return; }
-            if (WriteToDevice(1) == 0) { progressBar1.Value = 0; return; }
-            if (WriteToDevice(2) == 0) { progressBar1.Value = 0; return; }
+            if (WriteToDevice(SENSORS_FILE) == 0) { progressBar1.Value = 0; return; }
+            if (WriteToDevice(EVENTS_FILE) == 0) { progressBar1.Value = 0; return; }
+            if (WriteToDevice(MENU_FILE) == 0) { progressBar1.Value = 0; return; }
 
             MessageBox.Show("  Готово  ");
         }

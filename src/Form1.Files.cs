@@ -648,7 +648,7 @@ namespace IndiConf_3._0
         {
             Modbus.READ_FILE_RESP resp = new Modbus.READ_FILE_RESP();
             ushort i = 0;
-            ushort k = 0;
+            ushort len_addr = 0;
             ushort data_size = 0;
             ushort offset = 0;
             //***************************************************
@@ -678,16 +678,16 @@ namespace IndiConf_3._0
             {
                 MyModBus = new Modbus(serialPort1, mb_id);
                 DisableButtons();
-                // Fills k (the record holding the file length), offset (where the file data
-                // starts) and data_size for this file type. k and offset are used below, and
+                // Fills len_addr (the record holding the file length), offset (where the file data
+                // starts) and data_size for this file type. len_addr and offset are used below, and
                 // data_size is overwritten from the reply.
-                GetWRAddreses(ref k, ref data_size, ref offset, type_device); //получаем нужные адреса
+                GetWRAddreses(ref len_addr, ref data_size, ref offset, type_device); //получаем нужные адреса
              
                 try
                 {
                     // A single register is read first, only to learn the file length in bytes
                     // before any data is requested.
-                    resp = MyModBus.ReadFile(k, 1);   //читаем длину файла
+                    resp = MyModBus.ReadFile(len_addr, 1);   //читаем длину файла
                 }
                 catch (TimeoutException)
                 {
@@ -718,7 +718,7 @@ namespace IndiConf_3._0
                 // than 220 bytes remain, so the remainder (1 to 220 bytes) is always read by the
                 // block after it. Example: a 500 byte file is read as 220 + 220 and then a 60 byte
                 // tail of 30 registers.
-                while (data_size > 220)
+                while (data_size > MAX_BUFFER_SIZE)
                 {
                     try
                     {
@@ -733,12 +733,12 @@ namespace IndiConf_3._0
                     }
                     // i is the byte position in the local buffer and advances by 220 after each
                     // chunk. It is also added to offset to form the next read address.
-                    Array.Copy(resp.record_data, 0, file, i, 220);
-                    i += 220;
-                    if (data_size > 220)
+                    Array.Copy(resp.record_data, 0, file, i, MAX_BUFFER_SIZE);
+                    i += MAX_BUFFER_SIZE;
+                    if (data_size > MAX_BUFFER_SIZE)
                     {
-                        progressBar1.Value += 220;
-                        data_size -= 220;
+                        progressBar1.Value += MAX_BUFFER_SIZE;
+                        data_size -= MAX_BUFFER_SIZE;
                     }
                     // The pause between requests gives the device time before the next read.
                     Thread.Sleep(100);
@@ -779,15 +779,15 @@ namespace IndiConf_3._0
             // folder. It is not written into the folder the user picked for load or save.
             switch (type_device)
             {
-                case 0://записываем файл	
+                case SENSORS_FILE://записываем файл	
                     File.WriteAllBytes(AppDomain.CurrentDomain.BaseDirectory + "Sensors.ini", file);
                     break;
 
-                case 1:	//записываем файл	
+                case EVENTS_FILE:	//записываем файл	
                     File.WriteAllBytes(AppDomain.CurrentDomain.BaseDirectory + "Events.ini", file);
                     break;
 
-                case 2:		//записываем файл	
+                case MENU_FILE:		//записываем файл	
                     File.WriteAllBytes(AppDomain.CurrentDomain.BaseDirectory + "Menu.ini", file);
                     break;
             }
