@@ -198,9 +198,9 @@ namespace IndiConf_3._0
             clear_all_slots_data();
             clear_slot_combox();
 
-            SaveDataFromSensorFile(ini_sensor);
-            SaveDataFromEventsFile(ini_event);
-            SaveDataFromMenuFile(ini_menu);
+            LoadDataFromSensorFile(ini_sensor);
+            LoadDataFromEventsFile(ini_event);
+            LoadDataFromMenuFile(ini_menu);
             // Sensors are loaded before reload_sensors and reload_slots use them.
             load_exist_Sensors();
             reload_sensors();

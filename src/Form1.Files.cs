@@ -17,7 +17,7 @@ namespace IndiConf_3._0
         //==========================================================
 
         //==========================================================
-        void SaveDataFromSensorFile(IniFile F_Sensors)
+        void LoadDataFromSensorFile(IniFile F_Sensors)
         {
             // Fixed-slot loader: sections S0–S3 are analog (ADC) inputs, S4–S7 frequency inputs,
             // S8–S11 pulse inputs, S12–S15 digital inputs, C0–C3 clocks and V0–V3 virtual sensors.
@@ -290,10 +290,10 @@ namespace IndiConf_3._0
 
         }
         //==========================================================
-        void SaveDataFromEventsFile(IniFile F_Events)
+        void LoadDataFromEventsFile(IniFile F_Events)
         {
             // Events are attached to sensors that are already loaded, so this must run after
-            // SaveDataFromSensorFile.
+            // LoadDataFromSensorFile.
             int event_count = 0;
             int i_event = 0;
             // int.Parse throws if the "Number" section is missing or not an integer. Sections are
@@ -340,7 +340,7 @@ namespace IndiConf_3._0
             }
         }
         //==========================================================
-        void SaveDataFromMenuFile(IniFile F_Menu)
+        void LoadDataFromMenuFile(IniFile F_Menu)
         {
             Slots[0].Header = F_Menu.IniReadValue("ST0", "HD");
             // A slot counts as used if it has either a header or a menu icon ("MI"). Otherwise it
@@ -624,9 +624,9 @@ namespace IndiConf_3._0
                 // The order matters. Sensors are loaded first, then events that refer to sensors
                 // by name, then menu slots that list sensors, and the views are refreshed only
                 // after all three.
-                SaveDataFromSensorFile(Fs);
-                SaveDataFromEventsFile(Fe);
-                SaveDataFromMenuFile(Fm);
+                LoadDataFromSensorFile(Fs);
+                LoadDataFromEventsFile(Fe);
+                LoadDataFromMenuFile(Fm);
                 load_exist_Sensors();
                 reload_sensors();
                 reload_slots();

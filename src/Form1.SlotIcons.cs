@@ -1,6 +1,6 @@
 using System;using System.Linq;using System.Text;using System.Collections.Generic;using System.Windows.Forms;using System.Drawing;using System.Drawing.Imaging;using System.Collections;using System.Xml;using IndiConf_3._0.Properties;
 namespace IndiConf_3._0{public partial class Form1 : Form{
-#region Radress
+#region Addresses, sensor names and slot icons
 /// <summary>
 /// Maps a file type to the three device addresses used for a read or write: length word, CRC word
 /// and file start. SENSORS_FILE selects the sensors file and EVENTS_FILE the ivents file. Any

@@ -8,7 +8,7 @@ namespace IndiConf_3._0
 {
     public partial class Form1 : Form
     {
-        #region Газеты
+        #region Slots
 
         /// <summary>
         /// Copies the state of the eight slot editors from the form into Slots[0..7]. A slot counts
@@ -896,6 +896,6 @@ namespace IndiConf_3._0
                 
             }
         }
-        #endregion Газеты
+        #endregion Slots
     }
 }
