@@ -38,8 +38,8 @@ namespace IndiConf_3._0
         /// Placeholder captions for the password fields. Code that compares a field's text with
         /// these strings treats a field that still shows the caption as holding no user input.
         /// </summary>
-        private const string PASSW = "Пароль";
-        private const string NEW_PASSW = "Новый пароль";
+        internal const string PASSW = "Пароль";
+        internal const string NEW_PASSW = "Новый пароль";
 
         // Первый запрос на чтение
         private byte first_read_mb_data_flag = 0;

@@ -9,9 +9,6 @@ namespace IndiConf_3._0
     /// </summary>
     public class New_Password : Form
     {
-        private const string PASSW = "Пароль";
-        private const string NEW_PASSW = "Новый пароль";
-
         private TextBox Password_textBox;
         private TextBox New_Password_textBox;
         private Button OK_button;
@@ -43,8 +40,8 @@ namespace IndiConf_3._0
             this.Password_textBox.Name = "Password_textBox";
             this.Password_textBox.Size = new System.Drawing.Size(230, 29);
             this.Password_textBox.TabIndex = 0;
-            this.Password_textBox.Tag = PASSW;
-            this.Password_textBox.Text = PASSW;
+            this.Password_textBox.Tag = Form1.PASSW;
+            this.Password_textBox.Text = Form1.PASSW;
             this.Password_textBox.KeyPress += new System.Windows.Forms.KeyPressEventHandler(Password.Hint_KeyPress);
             this.Password_textBox.Leave += new System.EventHandler(Password.Hint_Leave);
             // 
@@ -54,8 +51,8 @@ namespace IndiConf_3._0
             this.New_Password_textBox.Name = "New_Password_textBox";
             this.New_Password_textBox.Size = new System.Drawing.Size(230, 29);
             this.New_Password_textBox.TabIndex = 1;
-            this.New_Password_textBox.Tag = NEW_PASSW;
-            this.New_Password_textBox.Text = NEW_PASSW;
+            this.New_Password_textBox.Tag = Form1.NEW_PASSW;
+            this.New_Password_textBox.Text = Form1.NEW_PASSW;
             this.New_Password_textBox.KeyPress += new System.Windows.Forms.KeyPressEventHandler(Password.Hint_KeyPress);
             this.New_Password_textBox.Leave += new System.EventHandler(Password.Hint_Leave);
             // 

@@ -9,8 +9,6 @@ namespace IndiConf_3._0
     /// </summary>
     public class Password : Form
     {
-        private const string PASSW = "Пароль";
-
         private TextBox Password_textBox;
         private Button OK_button;
         private Button Cancel_button;
@@ -40,8 +38,8 @@ namespace IndiConf_3._0
             this.Password_textBox.Name = "Password_textBox";
             this.Password_textBox.Size = new System.Drawing.Size(230, 29);
             this.Password_textBox.TabIndex = 0;
-            this.Password_textBox.Tag = PASSW;
-            this.Password_textBox.Text = PASSW;
+            this.Password_textBox.Tag = Form1.PASSW;
+            this.Password_textBox.Text = Form1.PASSW;
             this.Password_textBox.KeyPress += new System.Windows.Forms.KeyPressEventHandler(Hint_KeyPress);
             this.Password_textBox.Leave += new System.EventHandler(Hint_Leave);
             // 
