@@ -14,13 +14,13 @@ namespace IndiConf_3._0
         /// to the device in 220-byte chunks. The checksum and the length go after the data. Returns
         /// 0 when the caller should stop the write sequence.
         /// </summary>
-        private int WriteToDevice(byte type_device)
+        private int WriteToDevice(byte file_type)
         {
             byte[] byte_buf_1={ 0x00 };
 
             try
             {
-                switch (type_device)
+                switch (file_type)
                     {
                     case SENSORS_FILE:
                             IniFile ini_sensor = new IniFile(System.AppDomain.CurrentDomain.BaseDirectory + "Sensors.ini");
@@ -62,19 +62,19 @@ namespace IndiConf_3._0
                 }
 
                 // Check the file's size
-                if (file.Length > CONFIG_SENS_MAX_SIZE & type_device == SENSORS_FILE)
+                if (file.Length > CONFIG_SENS_MAX_SIZE & file_type == SENSORS_FILE)
                 {
                     MessageBox.Show("  Величина файла конфигурации датчиков не должна превышать  "+CONFIG_SENS_MAX_SIZE+" байт  ");
                 return 0;
                 }
 
-                if (file.Length > CONFIG_IVENTS_MAX_SIZE & type_device == EVENTS_FILE)
+                if (file.Length > CONFIG_IVENTS_MAX_SIZE & file_type == EVENTS_FILE)
                 {
                     MessageBox.Show("  Величина файла конфигурации событий не должна превышать  "+CONFIG_IVENTS_MAX_SIZE+" байт  ");
                 return 0;
                 }
 
-                if (file.Length > CONFIG_SLOTS_MAX_SIZE & type_device == MENU_FILE)
+                if (file.Length > CONFIG_SLOTS_MAX_SIZE & file_type == MENU_FILE)
                 {
                     MessageBox.Show("  Величина файла конфигурации слотов меню не должна превышать  "+CONFIG_SLOTS_MAX_SIZE+" байт  ");
                 return 0;
@@ -108,7 +108,7 @@ namespace IndiConf_3._0
                 crc_buf = CRC16.GetCRC16(file, file_data_len, 0xFFFF);
                 // Fills in the data base address and the two addresses that take the CRC and the
                 // length for this section.
-                GetWRAddreses(ref len_addr, ref CRC_addr, ref file_addr, type_device);
+                GetWRAddreses(ref len_addr, ref CRC_addr, ref file_addr, file_type);
 
                 MyModBus = new Modbus(serialPort1, mb_id);
 
@@ -237,7 +237,7 @@ namespace IndiConf_3._0
         private void Fall_Countersbutton_Click(object sender, EventArgs e)
         {
             ushort device_password;
-            int sbusResponse;
+            int return_code;
 
             // The dialog puts the entered text in Password_text. Text that is not a number, or is
             // above 65535, cannot be parsed as a ushort.
@@ -258,21 +258,21 @@ namespace IndiConf_3._0
                 // Disable Buttons
                 DisableButtons();
                 
-                Modbus MyModBus = new Modbus(serialPort1, mb_id);
+                Modbus mb = new Modbus(serialPort1, mb_id);
                 
-                sbusResponse = MyModBus.WriteSingleRegister(0x0000, device_password);
-                if (sbusResponse == -1) { serialPort1.Close(); MessageBox.Show("  Веден неверный пароль  "); EnableButtons(); goto End; }
-                if (sbusResponse == 0) { serialPort1.Close(); MessageBox.Show("        Нет связи с устройством         "); EnableButtons(); goto End; }
+                return_code = mb.WriteSingleRegister(0x0000, device_password);
+                if (return_code == -1) { serialPort1.Close(); MessageBox.Show("  Веден неверный пароль  "); EnableButtons(); goto End; }
+                if (return_code == 0) { serialPort1.Close(); MessageBox.Show("        Нет связи с устройством         "); EnableButtons(); goto End; }
 
                 // Writing 0 to register 2 is the counter reset command.
-                sbusResponse = MyModBus.WriteSingleRegister(0x0002, 0x0000);
-                if (sbusResponse == -1) { serialPort1.Close(); MessageBox.Show("  ???Неизвестная ошибка???  "); EnableButtons(); goto End; }
-                if (sbusResponse == 0) { serialPort1.Close(); MessageBox.Show("        Нет связи с устройством         "); EnableButtons(); goto End; }
+                return_code = mb.WriteSingleRegister(0x0002, 0x0000);
+                if (return_code == -1) { serialPort1.Close(); MessageBox.Show("  ???Неизвестная ошибка???  "); EnableButtons(); goto End; }
+                if (return_code == 0) { serialPort1.Close(); MessageBox.Show("        Нет связи с устройством         "); EnableButtons(); goto End; }
 
                 // Register 0 is set back to 0 after the command.
-                sbusResponse = MyModBus.WriteSingleRegister(0x0000, 0x0000);
-                if (sbusResponse == -1) { serialPort1.Close(); MessageBox.Show("  ???Неизвестная ошибка???  "); EnableButtons(); goto End; }
-                if (sbusResponse == 0) { serialPort1.Close(); MessageBox.Show("        Нет связи с устройством         "); EnableButtons(); goto End; }
+                return_code = mb.WriteSingleRegister(0x0000, 0x0000);
+                if (return_code == -1) { serialPort1.Close(); MessageBox.Show("  ???Неизвестная ошибка???  "); EnableButtons(); goto End; }
+                if (return_code == 0) { serialPort1.Close(); MessageBox.Show("        Нет связи с устройством         "); EnableButtons(); goto End; }
                 
                 serialPort1.Close();
 
@@ -293,7 +293,7 @@ namespace IndiConf_3._0
         {
             
             ushort device_password, new_password;
-            int sbusResponse;
+            int return_code;
 
             New_Password new_password_form = new New_Password((IndiConf_3._0.Form1)Form.ActiveForm);
             new_password_form.Visible = false;
@@ -318,19 +318,19 @@ namespace IndiConf_3._0
                 // Disable Buttons
                 DisableButtons();
 
-                Modbus MyModBus = new Modbus(serialPort1, mb_id);
+                Modbus mb = new Modbus(serialPort1, mb_id);
               
-                sbusResponse = MyModBus.WriteSingleRegister(0x0000, device_password);
-                if (sbusResponse == -1) { serialPort1.Close(); MessageBox.Show("  Веден неверный пароль  "); EnableButtons(); goto End; }
-                if (sbusResponse == 0) { serialPort1.Close(); MessageBox.Show("        Нет связи с устройством         "); EnableButtons(); goto End; }
+                return_code = mb.WriteSingleRegister(0x0000, device_password);
+                if (return_code == -1) { serialPort1.Close(); MessageBox.Show("  Веден неверный пароль  "); EnableButtons(); goto End; }
+                if (return_code == 0) { serialPort1.Close(); MessageBox.Show("        Нет связи с устройством         "); EnableButtons(); goto End; }
 
-                sbusResponse = MyModBus.WriteSingleRegister(0x0001, new_password);
-                if (sbusResponse == -1) { serialPort1.Close(); MessageBox.Show("  ???Неизвестная ошибка???  "); EnableButtons(); goto End; }
-                if (sbusResponse == 0) { serialPort1.Close(); MessageBox.Show("        Нет связи с устройством         "); EnableButtons(); goto End; }
+                return_code = mb.WriteSingleRegister(0x0001, new_password);
+                if (return_code == -1) { serialPort1.Close(); MessageBox.Show("  ???Неизвестная ошибка???  "); EnableButtons(); goto End; }
+                if (return_code == 0) { serialPort1.Close(); MessageBox.Show("        Нет связи с устройством         "); EnableButtons(); goto End; }
 
-                sbusResponse = MyModBus.WriteSingleRegister(0x0000, 0x0000);
-                if (sbusResponse == -1) { serialPort1.Close(); MessageBox.Show("  ???Неизвестная ошибка???  "); EnableButtons(); goto End; }
-                if (sbusResponse == 0) { serialPort1.Close(); MessageBox.Show("        Нет связи с устройством         "); EnableButtons(); goto End; }
+                return_code = mb.WriteSingleRegister(0x0000, 0x0000);
+                if (return_code == -1) { serialPort1.Close(); MessageBox.Show("  ???Неизвестная ошибка???  "); EnableButtons(); goto End; }
+                if (return_code == 0) { serialPort1.Close(); MessageBox.Show("        Нет связи с устройством         "); EnableButtons(); goto End; }
 
                 serialPort1.Close();
 
@@ -349,7 +349,7 @@ namespace IndiConf_3._0
         /// </summary>
         private void Set_Time_button_Click(object sender, EventArgs e)
         {
-            int sbusResponse;
+            int return_code;
             ushort device_password;
 
             Password password = new Password((IndiConf_3._0.Form1)Form.ActiveForm);
@@ -370,39 +370,39 @@ namespace IndiConf_3._0
                 // Disable Buttons
                 DisableButtons();
 
-                Modbus MyModBus = new Modbus(serialPort1, mb_id);
+                Modbus mb = new Modbus(serialPort1, mb_id);
 
-                sbusResponse = MyModBus.WriteSingleRegister(0x0000, device_password);
-                if (sbusResponse == -1) { serialPort1.Close(); MessageBox.Show("  Веден неверный пароль  "); EnableButtons(); goto End; }
-                if (sbusResponse == 0) { serialPort1.Close(); MessageBox.Show("        Нет связи с устройством         "); EnableButtons(); goto End; }
+                return_code = mb.WriteSingleRegister(0x0000, device_password);
+                if (return_code == -1) { serialPort1.Close(); MessageBox.Show("  Веден неверный пароль  "); EnableButtons(); goto End; }
+                if (return_code == 0) { serialPort1.Close(); MessageBox.Show("        Нет связи с устройством         "); EnableButtons(); goto End; }
 
                 // Each DateTime.Now read is separate, so the seconds, minutes and hours can come
                 // from slightly different moments.
-                sbusResponse = MyModBus.WriteSingleRegister(0x0004, (ushort)(DateTime.Now.Second));
-                if (sbusResponse!=1) { serialPort1.Close(); MessageBox.Show("  Ошибка во время передачи  "); EnableButtons(); goto End; }
+                return_code = mb.WriteSingleRegister(0x0004, (ushort)(DateTime.Now.Second));
+                if (return_code!=1) { serialPort1.Close(); MessageBox.Show("  Ошибка во время передачи  "); EnableButtons(); goto End; }
 
-                sbusResponse = MyModBus.WriteSingleRegister(0x0005, (ushort)(DateTime.Now.Minute));
-                if (sbusResponse != 1) { serialPort1.Close(); MessageBox.Show("  Ошибка во время передачи  "); EnableButtons(); goto End; }
+                return_code = mb.WriteSingleRegister(0x0005, (ushort)(DateTime.Now.Minute));
+                if (return_code != 1) { serialPort1.Close(); MessageBox.Show("  Ошибка во время передачи  "); EnableButtons(); goto End; }
 
-                sbusResponse = MyModBus.WriteSingleRegister(0x0006, (ushort)(DateTime.Now.Hour));
-                if (sbusResponse != 1) { serialPort1.Close(); MessageBox.Show("  Ошибка во время передачи  "); EnableButtons(); goto End; }
+                return_code = mb.WriteSingleRegister(0x0006, (ushort)(DateTime.Now.Hour));
+                if (return_code != 1) { serialPort1.Close(); MessageBox.Show("  Ошибка во время передачи  "); EnableButtons(); goto End; }
 
-                sbusResponse = MyModBus.WriteSingleRegister(0x0007, (ushort)dateTimePicker1.Value.Day);
-                if (sbusResponse != 1) { serialPort1.Close(); MessageBox.Show("  Ошибка во время передачи  "); EnableButtons(); goto End; }
+                return_code = mb.WriteSingleRegister(0x0007, (ushort)dateTimePicker1.Value.Day);
+                if (return_code != 1) { serialPort1.Close(); MessageBox.Show("  Ошибка во время передачи  "); EnableButtons(); goto End; }
 
-                sbusResponse = MyModBus.WriteSingleRegister(0x0008, (ushort)dateTimePicker1.Value.Month);
-                if (sbusResponse != 1) { serialPort1.Close(); MessageBox.Show("  Ошибка во время передачи  "); EnableButtons(); goto End; }
+                return_code = mb.WriteSingleRegister(0x0008, (ushort)dateTimePicker1.Value.Month);
+                if (return_code != 1) { serialPort1.Close(); MessageBox.Show("  Ошибка во время передачи  "); EnableButtons(); goto End; }
 
                 // The year is sent as an offset from 2000, so 2024 is sent as 24.
-                sbusResponse = MyModBus.WriteSingleRegister(0x0009, (ushort)(dateTimePicker1.Value.Year - 2000));
-                if (sbusResponse != 1) { serialPort1.Close(); MessageBox.Show("  Ошибка во время передачи  "); EnableButtons(); goto End; }
+                return_code = mb.WriteSingleRegister(0x0009, (ushort)(dateTimePicker1.Value.Year - 2000));
+                if (return_code != 1) { serialPort1.Close(); MessageBox.Show("  Ошибка во время передачи  "); EnableButtons(); goto End; }
 
                 // Register 3 is written only after all six date and time registers have been set.
-                sbusResponse = MyModBus.WriteSingleRegister(0x0003, 0x0000);
-                if (sbusResponse != 1) { serialPort1.Close(); MessageBox.Show("  Ошибка во время передачи  "); EnableButtons(); goto End; }
+                return_code = mb.WriteSingleRegister(0x0003, 0x0000);
+                if (return_code != 1) { serialPort1.Close(); MessageBox.Show("  Ошибка во время передачи  "); EnableButtons(); goto End; }
 
-                sbusResponse = MyModBus.WriteSingleRegister(0x0000, 0x0000);
-                if (sbusResponse != 1) { serialPort1.Close(); MessageBox.Show("  Ошибка во время передачи  "); EnableButtons(); goto End; }
+                return_code = mb.WriteSingleRegister(0x0000, 0x0000);
+                if (return_code != 1) { serialPort1.Close(); MessageBox.Show("  Ошибка во время передачи  "); EnableButtons(); goto End; }
 
                 serialPort1.Close();
 
@@ -421,7 +421,7 @@ namespace IndiConf_3._0
         private void Reset_time_counter_button_Click(object sender, EventArgs e)
         {
             ushort device_password;
-            int sbusResponse;
+            int return_code;
 
             Password password = new Password((IndiConf_3._0.Form1)Form.ActiveForm);
             password.Visible = false;
@@ -440,19 +440,19 @@ namespace IndiConf_3._0
                 // Disable Buttons
                 DisableButtons();
 
-                Modbus MyModBus = new Modbus(serialPort1, mb_id);
+                Modbus mb = new Modbus(serialPort1, mb_id);
 
-                sbusResponse = MyModBus.WriteSingleRegister(0x0000, device_password);
-                if (sbusResponse == -1) { serialPort1.Close(); MessageBox.Show("  Веден неверный пароль  "); EnableButtons(); goto End; }
-                if (sbusResponse == 0) { serialPort1.Close(); MessageBox.Show("        Нет связи с устройством         "); EnableButtons(); goto End; }
+                return_code = mb.WriteSingleRegister(0x0000, device_password);
+                if (return_code == -1) { serialPort1.Close(); MessageBox.Show("  Веден неверный пароль  "); EnableButtons(); goto End; }
+                if (return_code == 0) { serialPort1.Close(); MessageBox.Show("        Нет связи с устройством         "); EnableButtons(); goto End; }
 
-                sbusResponse = MyModBus.WriteSingleRegister(0x000A, 0x0000);
-                if (sbusResponse == -1) { serialPort1.Close(); MessageBox.Show("  ???Неизвестная ошибка???  "); EnableButtons(); goto End; }
-                if (sbusResponse == 0) { serialPort1.Close(); MessageBox.Show("        Нет связи с устройством         "); EnableButtons(); goto End; }
+                return_code = mb.WriteSingleRegister(0x000A, 0x0000);
+                if (return_code == -1) { serialPort1.Close(); MessageBox.Show("  ???Неизвестная ошибка???  "); EnableButtons(); goto End; }
+                if (return_code == 0) { serialPort1.Close(); MessageBox.Show("        Нет связи с устройством         "); EnableButtons(); goto End; }
 
-                sbusResponse = MyModBus.WriteSingleRegister(0x0000, 0x0000);
-                if (sbusResponse == -1) { serialPort1.Close(); MessageBox.Show("  ???Неизвестная ошибка???  "); EnableButtons(); goto End; }
-                if (sbusResponse == 0) { serialPort1.Close(); MessageBox.Show("        Нет связи с устройством         "); EnableButtons(); goto End; }
+                return_code = mb.WriteSingleRegister(0x0000, 0x0000);
+                if (return_code == -1) { serialPort1.Close(); MessageBox.Show("  ???Неизвестная ошибка???  "); EnableButtons(); goto End; }
+                if (return_code == 0) { serialPort1.Close(); MessageBox.Show("        Нет связи с устройством         "); EnableButtons(); goto End; }
 
                 serialPort1.Close();
 
@@ -472,7 +472,7 @@ namespace IndiConf_3._0
         private void Update_button_Click(object sender, EventArgs e)
         {
             ushort device_password;
-            int sbusResponse;
+            int return_code;
 
             Password password = new Password((IndiConf_3._0.Form1)Form.ActiveForm);
             password.Visible = false;
@@ -491,19 +491,19 @@ namespace IndiConf_3._0
                 // Disable Buttons
                 DisableButtons();
 
-                Modbus MyModBus = new Modbus(serialPort1, mb_id);
+                Modbus mb = new Modbus(serialPort1, mb_id);
 
-                sbusResponse = MyModBus.WriteSingleRegister(0x0000, device_password);
-                if (sbusResponse == -1) { serialPort1.Close(); MessageBox.Show("  Веден неверный пароль  "); EnableButtons(); goto End; }
-                if (sbusResponse == 0) { serialPort1.Close(); MessageBox.Show("        Нет связи с устройством         "); EnableButtons(); goto End; }
+                return_code = mb.WriteSingleRegister(0x0000, device_password);
+                if (return_code == -1) { serialPort1.Close(); MessageBox.Show("  Веден неверный пароль  "); EnableButtons(); goto End; }
+                if (return_code == 0) { serialPort1.Close(); MessageBox.Show("        Нет связи с устройством         "); EnableButtons(); goto End; }
 
-                sbusResponse = MyModBus.WriteSingleRegister(0x000B, 0x0000);
-                if (sbusResponse == -1) { serialPort1.Close(); MessageBox.Show("  ???Неизвестная ошибка???  "); EnableButtons(); goto End; }
-                if (sbusResponse == 0) { serialPort1.Close(); MessageBox.Show("        Нет связи с устройством         "); EnableButtons(); goto End; }
+                return_code = mb.WriteSingleRegister(0x000B, 0x0000);
+                if (return_code == -1) { serialPort1.Close(); MessageBox.Show("  ???Неизвестная ошибка???  "); EnableButtons(); goto End; }
+                if (return_code == 0) { serialPort1.Close(); MessageBox.Show("        Нет связи с устройством         "); EnableButtons(); goto End; }
 
-                sbusResponse = MyModBus.WriteSingleRegister(0x0000, 0x0000);
-                if (sbusResponse == -1) { serialPort1.Close(); MessageBox.Show("  ???Неизвестная ошибка???  "); EnableButtons(); goto End; }
-                if (sbusResponse == 0) { serialPort1.Close(); MessageBox.Show("        Нет связи с устройством         "); EnableButtons(); goto End; }
+                return_code = mb.WriteSingleRegister(0x0000, 0x0000);
+                if (return_code == -1) { serialPort1.Close(); MessageBox.Show("  ???Неизвестная ошибка???  "); EnableButtons(); goto End; }
+                if (return_code == 0) { serialPort1.Close(); MessageBox.Show("        Нет связи с устройством         "); EnableButtons(); goto End; }
 
                 serialPort1.Close();
 

@@ -639,12 +639,13 @@ namespace IndiConf_3._0
 
         /// <summary>
         /// Reads one configuration file from the device over Modbus and writes it next to the
-        /// executable as Sensors.ini, Events.ini or Menu.ini, chosen by type_device (0, 1 or 2).
+        /// executable as Sensors.ini, Events.ini or Menu.ini, chosen by file_type (SENSORS_FILE,
+        /// EVENTS_FILE or MENU_FILE).
         /// Returns 1 on success and 0 when the port cannot be opened, the device does not answer or
         /// it reports an empty file. Every early return re-enables the buttons and closes the port,
         /// so any new exit path must do the same.
         /// </summary>
-        private int ReadFromDevice(byte type_device)
+        private int ReadFromDevice(byte file_type)
         {
             Modbus.READ_FILE_RESP resp = new Modbus.READ_FILE_RESP();
             ushort i = 0;
@@ -681,7 +682,7 @@ namespace IndiConf_3._0
                 // Fills len_addr (the record holding the file length), offset (where the file data
                 // starts) and data_size for this file type. len_addr and offset are used below, and
                 // data_size is overwritten from the reply.
-                GetWRAddreses(ref len_addr, ref data_size, ref offset, type_device); //получаем нужные адреса
+                GetWRAddreses(ref len_addr, ref data_size, ref offset, file_type); //получаем нужные адреса
              
                 try
                 {
@@ -777,7 +778,7 @@ namespace IndiConf_3._0
             }
             // The downloaded file always replaces any file of the same name in the application
             // folder. It is not written into the folder the user picked for load or save.
-            switch (type_device)
+            switch (file_type)
             {
                 case SENSORS_FILE://записываем файл	
                     File.WriteAllBytes(AppDomain.CurrentDomain.BaseDirectory + "Sensors.ini", file);
