@@ -15,7 +15,7 @@ namespace IndiConf_3._0
     /// </summary>
     private void WriteSensorImp()
     {
-      XmlSerializer sEX = new XmlSerializer(typeof(Sensor_Imp));
+      XmlSerializer serializer = new XmlSerializer(typeof(Sensor_Imp));
 
       StreamWriter sw1 = new StreamWriter(AppDomain.CurrentDomain.BaseDirectory + "Sensors_Imp1.xml");
       StreamWriter sw2 = new StreamWriter(AppDomain.CurrentDomain.BaseDirectory + "Sensors_Imp2.xml");
@@ -25,10 +25,10 @@ namespace IndiConf_3._0
       // Serialization happens only after all four files are open. If one Serialize throws, the
       // exception leaves the method, the later files stay empty, and none of the writers is
       // closed. There is no try here, so the exception goes to the caller.
-      sEX.Serialize(sw1, Sens_Imp[0]);
-      sEX.Serialize(sw2, Sens_Imp[1]);
-      sEX.Serialize(sw3, Sens_Imp[2]);
-      sEX.Serialize(sw4, Sens_Imp[3]);
+      serializer.Serialize(sw1, Sens_Imp[0]);
+      serializer.Serialize(sw2, Sens_Imp[1]);
+      serializer.Serialize(sw3, Sens_Imp[2]);
+      serializer.Serialize(sw4, Sens_Imp[3]);
 
       // Close flushes the buffered XML to disk. A file whose writer is never closed may stay short
       // or locked until the finalizer runs.
@@ -44,17 +44,17 @@ namespace IndiConf_3._0
     /// </summary>
     private void WriteSensorDin()
     {
-      XmlSerializer sEX = new XmlSerializer(typeof(Sensor_DInput));
+      XmlSerializer serializer = new XmlSerializer(typeof(Sensor_DInput));
 
       StreamWriter sw1 = new StreamWriter(AppDomain.CurrentDomain.BaseDirectory + "Sensors_Din1.xml");
       StreamWriter sw2 = new StreamWriter(AppDomain.CurrentDomain.BaseDirectory + "Sensors_Din2.xml");
       StreamWriter sw3 = new StreamWriter(AppDomain.CurrentDomain.BaseDirectory + "Sensors_Din3.xml");
       StreamWriter sw4 = new StreamWriter(AppDomain.CurrentDomain.BaseDirectory + "Sensors_Din4.xml");
 
-      sEX.Serialize(sw1, Sens_DIn[0]);
-      sEX.Serialize(sw2, Sens_DIn[1]);
-      sEX.Serialize(sw3, Sens_DIn[2]);
-      sEX.Serialize(sw4, Sens_DIn[3]);
+      serializer.Serialize(sw1, Sens_DIn[0]);
+      serializer.Serialize(sw2, Sens_DIn[1]);
+      serializer.Serialize(sw3, Sens_DIn[2]);
+      serializer.Serialize(sw4, Sens_DIn[3]);
 
       sw1.Close();
       sw2.Close();
@@ -69,17 +69,17 @@ namespace IndiConf_3._0
     /// </summary>
     private void WriteSensorCl()
     {
-      XmlSerializer sEX = new XmlSerializer(typeof(Sensor_Clock));
+      XmlSerializer serializer = new XmlSerializer(typeof(Sensor_Clock));
 
       StreamWriter sw1 = new StreamWriter(AppDomain.CurrentDomain.BaseDirectory + "Sensors_cl1.xml");
       StreamWriter sw2 = new StreamWriter(AppDomain.CurrentDomain.BaseDirectory + "Sensors_cl2.xml");
       StreamWriter sw3 = new StreamWriter(AppDomain.CurrentDomain.BaseDirectory + "Sensors_cl3.xml");
       StreamWriter sw4 = new StreamWriter(AppDomain.CurrentDomain.BaseDirectory + "Sensors_cl4.xml");
 
-      sEX.Serialize(sw1, Sens_Clock[0]);
-      sEX.Serialize(sw2, Sens_Clock[1]);
-      sEX.Serialize(sw3, Sens_Clock[2]);
-      sEX.Serialize(sw4, Sens_Clock[3]);
+      serializer.Serialize(sw1, Sens_Clock[0]);
+      serializer.Serialize(sw2, Sens_Clock[1]);
+      serializer.Serialize(sw3, Sens_Clock[2]);
+      serializer.Serialize(sw4, Sens_Clock[3]);
 
       sw1.Close();
       sw2.Close();
@@ -93,17 +93,17 @@ namespace IndiConf_3._0
     /// </summary>
     private void WriteSensorVr()
     {
-      XmlSerializer sEX = new XmlSerializer(typeof(Sensor_Virtual));
+      XmlSerializer serializer = new XmlSerializer(typeof(Sensor_Virtual));
 
       StreamWriter sw1 = new StreamWriter(AppDomain.CurrentDomain.BaseDirectory + "Sensors_vr1.xml");
       StreamWriter sw2 = new StreamWriter(AppDomain.CurrentDomain.BaseDirectory + "Sensors_vr2.xml");
       StreamWriter sw3 = new StreamWriter(AppDomain.CurrentDomain.BaseDirectory + "Sensors_vr3.xml");
       StreamWriter sw4 = new StreamWriter(AppDomain.CurrentDomain.BaseDirectory + "Sensors_vr4.xml");
 
-      sEX.Serialize(sw1, Sens_Virtual[0]);
-      sEX.Serialize(sw2, Sens_Virtual[1]);
-      sEX.Serialize(sw3, Sens_Virtual[2]);
-      sEX.Serialize(sw4, Sens_Virtual[3]);
+      serializer.Serialize(sw1, Sens_Virtual[0]);
+      serializer.Serialize(sw2, Sens_Virtual[1]);
+      serializer.Serialize(sw3, Sens_Virtual[2]);
+      serializer.Serialize(sw4, Sens_Virtual[3]);
 
       sw1.Close();
       sw2.Close();
@@ -118,7 +118,7 @@ namespace IndiConf_3._0
     /// </summary>
     private void WriteMenuSlots()
     {
-      XmlSerializer sEX = new XmlSerializer(typeof(Slot));
+      XmlSerializer serializer = new XmlSerializer(typeof(Slot));
 
       StreamWriter sw1 = new StreamWriter(AppDomain.CurrentDomain.BaseDirectory + "Slot0.xml");
       StreamWriter sw2 = new StreamWriter(AppDomain.CurrentDomain.BaseDirectory + "Slot1.xml");
@@ -129,14 +129,14 @@ namespace IndiConf_3._0
       StreamWriter sw7 = new StreamWriter(AppDomain.CurrentDomain.BaseDirectory + "Slot6.xml");
       StreamWriter sw8 = new StreamWriter(AppDomain.CurrentDomain.BaseDirectory + "Slot7.xml");
 
-      sEX.Serialize(sw1, Slots[0]);
-      sEX.Serialize(sw2, Slots[1]);
-      sEX.Serialize(sw3, Slots[2]);
-      sEX.Serialize(sw4, Slots[3]);
-      sEX.Serialize(sw5, Slots[4]);
-      sEX.Serialize(sw6, Slots[5]);
-      sEX.Serialize(sw7, Slots[6]);
-      sEX.Serialize(sw8, Slots[7]);
+      serializer.Serialize(sw1, Slots[0]);
+      serializer.Serialize(sw2, Slots[1]);
+      serializer.Serialize(sw3, Slots[2]);
+      serializer.Serialize(sw4, Slots[3]);
+      serializer.Serialize(sw5, Slots[4]);
+      serializer.Serialize(sw6, Slots[5]);
+      serializer.Serialize(sw7, Slots[6]);
+      serializer.Serialize(sw8, Slots[7]);
 
       sw1.Close();
       sw2.Close();
@@ -155,26 +155,26 @@ namespace IndiConf_3._0
     /// </summary>
     private void ReadSensorAn()
     {
-      XmlSerializer sEX = new XmlSerializer(typeof(Sensor_Analog));
+      XmlSerializer serializer = new XmlSerializer(typeof(Sensor_Analog));
       try
       {
-        StreamReader sw1 = new StreamReader(AppDomain.CurrentDomain.BaseDirectory + "Sensors_an1.xml");
-        StreamReader sw2 = new StreamReader(AppDomain.CurrentDomain.BaseDirectory + "Sensors_an2.xml");
-        StreamReader sw3 = new StreamReader(AppDomain.CurrentDomain.BaseDirectory + "Sensors_an3.xml");
-        StreamReader sw4 = new StreamReader(AppDomain.CurrentDomain.BaseDirectory + "Sensors_an4.xml");
+        StreamReader sr1 = new StreamReader(AppDomain.CurrentDomain.BaseDirectory + "Sensors_an1.xml");
+        StreamReader sr2 = new StreamReader(AppDomain.CurrentDomain.BaseDirectory + "Sensors_an2.xml");
+        StreamReader sr3 = new StreamReader(AppDomain.CurrentDomain.BaseDirectory + "Sensors_an3.xml");
+        StreamReader sr4 = new StreamReader(AppDomain.CurrentDomain.BaseDirectory + "Sensors_an4.xml");
 
         // If a parse fails partway, the entries before it already hold the new values and the rest
         // keep their old ones. The catch below leaves the readers open, so the files may stay
         // locked until the finalizer runs.
-        Sens_An[0] = (Sensor_Analog)sEX.Deserialize(sw1);
-        Sens_An[1] = (Sensor_Analog)sEX.Deserialize(sw2);
-        Sens_An[2] = (Sensor_Analog)sEX.Deserialize(sw3);
-        Sens_An[3] = (Sensor_Analog)sEX.Deserialize(sw4);
+        Sens_An[0] = (Sensor_Analog)serializer.Deserialize(sr1);
+        Sens_An[1] = (Sensor_Analog)serializer.Deserialize(sr2);
+        Sens_An[2] = (Sensor_Analog)serializer.Deserialize(sr3);
+        Sens_An[3] = (Sensor_Analog)serializer.Deserialize(sr4);
 
-        sw1.Close();
-        sw2.Close();
-        sw3.Close();
-        sw4.Close();
+        sr1.Close();
+        sr2.Close();
+        sr3.Close();
+        sr4.Close();
       }
       catch (Exception ex)
       {
@@ -188,23 +188,23 @@ namespace IndiConf_3._0
     /// </summary>
     private void ReadSensorFreq()
     {
-      XmlSerializer sEX = new XmlSerializer(typeof(Sensor_Freq));
+      XmlSerializer serializer = new XmlSerializer(typeof(Sensor_Freq));
       try
       {
-        StreamReader sw1 = new StreamReader(AppDomain.CurrentDomain.BaseDirectory + "Sensors_Freq1.xml");
-        StreamReader sw2 = new StreamReader(AppDomain.CurrentDomain.BaseDirectory + "Sensors_Freq2.xml");
-        StreamReader sw3 = new StreamReader(AppDomain.CurrentDomain.BaseDirectory + "Sensors_Freq3.xml");
-        StreamReader sw4 = new StreamReader(AppDomain.CurrentDomain.BaseDirectory + "Sensors_Freq4.xml");
+        StreamReader sr1 = new StreamReader(AppDomain.CurrentDomain.BaseDirectory + "Sensors_Freq1.xml");
+        StreamReader sr2 = new StreamReader(AppDomain.CurrentDomain.BaseDirectory + "Sensors_Freq2.xml");
+        StreamReader sr3 = new StreamReader(AppDomain.CurrentDomain.BaseDirectory + "Sensors_Freq3.xml");
+        StreamReader sr4 = new StreamReader(AppDomain.CurrentDomain.BaseDirectory + "Sensors_Freq4.xml");
 
-        Sens_Freq[0] = (Sensor_Freq)sEX.Deserialize(sw1);
-        Sens_Freq[1] = (Sensor_Freq)sEX.Deserialize(sw2);
-        Sens_Freq[2] = (Sensor_Freq)sEX.Deserialize(sw3);
-        Sens_Freq[3] = (Sensor_Freq)sEX.Deserialize(sw4);
+        Sens_Freq[0] = (Sensor_Freq)serializer.Deserialize(sr1);
+        Sens_Freq[1] = (Sensor_Freq)serializer.Deserialize(sr2);
+        Sens_Freq[2] = (Sensor_Freq)serializer.Deserialize(sr3);
+        Sens_Freq[3] = (Sensor_Freq)serializer.Deserialize(sr4);
 
-        sw1.Close();
-        sw2.Close();
-        sw3.Close();
-        sw4.Close();
+        sr1.Close();
+        sr2.Close();
+        sr3.Close();
+        sr4.Close();
       }
       catch (Exception ex)
       {
@@ -218,23 +218,23 @@ namespace IndiConf_3._0
     /// </summary>
     private void ReadSensorImp()
     {
-      XmlSerializer sEX = new XmlSerializer(typeof(Sensor_Imp));
+      XmlSerializer serializer = new XmlSerializer(typeof(Sensor_Imp));
       try
       {
-        StreamReader sw1 = new StreamReader(AppDomain.CurrentDomain.BaseDirectory + "Sensors_Imp1.xml");
-        StreamReader sw2 = new StreamReader(AppDomain.CurrentDomain.BaseDirectory + "Sensors_Imp2.xml");
-        StreamReader sw3 = new StreamReader(AppDomain.CurrentDomain.BaseDirectory + "Sensors_Imp3.xml");
-        StreamReader sw4 = new StreamReader(AppDomain.CurrentDomain.BaseDirectory + "Sensors_Imp4.xml");
+        StreamReader sr1 = new StreamReader(AppDomain.CurrentDomain.BaseDirectory + "Sensors_Imp1.xml");
+        StreamReader sr2 = new StreamReader(AppDomain.CurrentDomain.BaseDirectory + "Sensors_Imp2.xml");
+        StreamReader sr3 = new StreamReader(AppDomain.CurrentDomain.BaseDirectory + "Sensors_Imp3.xml");
+        StreamReader sr4 = new StreamReader(AppDomain.CurrentDomain.BaseDirectory + "Sensors_Imp4.xml");
 
-        Sens_Imp[0] = (Sensor_Imp)sEX.Deserialize(sw1);
-        Sens_Imp[1] = (Sensor_Imp)sEX.Deserialize(sw2);
-        Sens_Imp[2] = (Sensor_Imp)sEX.Deserialize(sw3);
-        Sens_Imp[3] = (Sensor_Imp)sEX.Deserialize(sw4);
+        Sens_Imp[0] = (Sensor_Imp)serializer.Deserialize(sr1);
+        Sens_Imp[1] = (Sensor_Imp)serializer.Deserialize(sr2);
+        Sens_Imp[2] = (Sensor_Imp)serializer.Deserialize(sr3);
+        Sens_Imp[3] = (Sensor_Imp)serializer.Deserialize(sr4);
 
-        sw1.Close();
-        sw2.Close();
-        sw3.Close();
-        sw4.Close();
+        sr1.Close();
+        sr2.Close();
+        sr3.Close();
+        sr4.Close();
       }
       catch (Exception ex)
       {
@@ -247,23 +247,23 @@ namespace IndiConf_3._0
     /// </summary>
     private void ReadSensorDin()
     {
-      XmlSerializer sEX = new XmlSerializer(typeof(Sensor_DInput));
+      XmlSerializer serializer = new XmlSerializer(typeof(Sensor_DInput));
       try
       {
-        StreamReader sw1 = new StreamReader(AppDomain.CurrentDomain.BaseDirectory + "Sensors_Din1.xml");
-        StreamReader sw2 = new StreamReader(AppDomain.CurrentDomain.BaseDirectory + "Sensors_Din2.xml");
-        StreamReader sw3 = new StreamReader(AppDomain.CurrentDomain.BaseDirectory + "Sensors_Din3.xml");
-        StreamReader sw4 = new StreamReader(AppDomain.CurrentDomain.BaseDirectory + "Sensors_Din4.xml");
+        StreamReader sr1 = new StreamReader(AppDomain.CurrentDomain.BaseDirectory + "Sensors_Din1.xml");
+        StreamReader sr2 = new StreamReader(AppDomain.CurrentDomain.BaseDirectory + "Sensors_Din2.xml");
+        StreamReader sr3 = new StreamReader(AppDomain.CurrentDomain.BaseDirectory + "Sensors_Din3.xml");
+        StreamReader sr4 = new StreamReader(AppDomain.CurrentDomain.BaseDirectory + "Sensors_Din4.xml");
 
-        Sens_DIn[0] = (Sensor_DInput)sEX.Deserialize(sw1);
-        Sens_DIn[1] = (Sensor_DInput)sEX.Deserialize(sw2);
-        Sens_DIn[2] = (Sensor_DInput)sEX.Deserialize(sw3);
-        Sens_DIn[3] = (Sensor_DInput)sEX.Deserialize(sw4);
+        Sens_DIn[0] = (Sensor_DInput)serializer.Deserialize(sr1);
+        Sens_DIn[1] = (Sensor_DInput)serializer.Deserialize(sr2);
+        Sens_DIn[2] = (Sensor_DInput)serializer.Deserialize(sr3);
+        Sens_DIn[3] = (Sensor_DInput)serializer.Deserialize(sr4);
 
-        sw1.Close();
-        sw2.Close();
-        sw3.Close();
-        sw4.Close();
+        sr1.Close();
+        sr2.Close();
+        sr3.Close();
+        sr4.Close();
       }
       catch (Exception ex)
       {
@@ -276,23 +276,23 @@ namespace IndiConf_3._0
     /// </summary>
     private void ReadSensorCl()
     {
-      XmlSerializer sEX = new XmlSerializer(typeof(Sensor_Clock));
+      XmlSerializer serializer = new XmlSerializer(typeof(Sensor_Clock));
       try
       {
-        StreamReader sw1 = new StreamReader(AppDomain.CurrentDomain.BaseDirectory + "Sensors_cl1.xml");
-        StreamReader sw2 = new StreamReader(AppDomain.CurrentDomain.BaseDirectory + "Sensors_cl2.xml");
-        StreamReader sw3 = new StreamReader(AppDomain.CurrentDomain.BaseDirectory + "Sensors_cl3.xml");
-        StreamReader sw4 = new StreamReader(AppDomain.CurrentDomain.BaseDirectory + "Sensors_cl4.xml");
+        StreamReader sr1 = new StreamReader(AppDomain.CurrentDomain.BaseDirectory + "Sensors_cl1.xml");
+        StreamReader sr2 = new StreamReader(AppDomain.CurrentDomain.BaseDirectory + "Sensors_cl2.xml");
+        StreamReader sr3 = new StreamReader(AppDomain.CurrentDomain.BaseDirectory + "Sensors_cl3.xml");
+        StreamReader sr4 = new StreamReader(AppDomain.CurrentDomain.BaseDirectory + "Sensors_cl4.xml");
 
-        Sens_Clock[0] = (Sensor_Clock)sEX.Deserialize(sw1);
-        Sens_Clock[1] = (Sensor_Clock)sEX.Deserialize(sw2);
-        Sens_Clock[2] = (Sensor_Clock)sEX.Deserialize(sw3);
-        Sens_Clock[3] = (Sensor_Clock)sEX.Deserialize(sw4);
+        Sens_Clock[0] = (Sensor_Clock)serializer.Deserialize(sr1);
+        Sens_Clock[1] = (Sensor_Clock)serializer.Deserialize(sr2);
+        Sens_Clock[2] = (Sensor_Clock)serializer.Deserialize(sr3);
+        Sens_Clock[3] = (Sensor_Clock)serializer.Deserialize(sr4);
 
-        sw1.Close();
-        sw2.Close();
-        sw3.Close();
-        sw4.Close();
+        sr1.Close();
+        sr2.Close();
+        sr3.Close();
+        sr4.Close();
       }
       catch (Exception ex)
       {
@@ -305,23 +305,23 @@ namespace IndiConf_3._0
     /// </summary>
     private void ReadSensorVr()
     {
-      XmlSerializer sEX = new XmlSerializer(typeof(Sensor_Virtual));
+      XmlSerializer serializer = new XmlSerializer(typeof(Sensor_Virtual));
       try
       {
-        StreamReader sw1 = new StreamReader(AppDomain.CurrentDomain.BaseDirectory + "Sensors_vr1.xml");
-        StreamReader sw2 = new StreamReader(AppDomain.CurrentDomain.BaseDirectory + "Sensors_vr2.xml");
-        StreamReader sw3 = new StreamReader(AppDomain.CurrentDomain.BaseDirectory + "Sensors_vr3.xml");
-        StreamReader sw4 = new StreamReader(AppDomain.CurrentDomain.BaseDirectory + "Sensors_vr4.xml");
+        StreamReader sr1 = new StreamReader(AppDomain.CurrentDomain.BaseDirectory + "Sensors_vr1.xml");
+        StreamReader sr2 = new StreamReader(AppDomain.CurrentDomain.BaseDirectory + "Sensors_vr2.xml");
+        StreamReader sr3 = new StreamReader(AppDomain.CurrentDomain.BaseDirectory + "Sensors_vr3.xml");
+        StreamReader sr4 = new StreamReader(AppDomain.CurrentDomain.BaseDirectory + "Sensors_vr4.xml");
 
-        Sens_Virtual[0] = (Sensor_Virtual)sEX.Deserialize(sw1);
-        Sens_Virtual[1] = (Sensor_Virtual)sEX.Deserialize(sw2);
-        Sens_Virtual[2] = (Sensor_Virtual)sEX.Deserialize(sw3);
-        Sens_Virtual[3] = (Sensor_Virtual)sEX.Deserialize(sw4);
+        Sens_Virtual[0] = (Sensor_Virtual)serializer.Deserialize(sr1);
+        Sens_Virtual[1] = (Sensor_Virtual)serializer.Deserialize(sr2);
+        Sens_Virtual[2] = (Sensor_Virtual)serializer.Deserialize(sr3);
+        Sens_Virtual[3] = (Sensor_Virtual)serializer.Deserialize(sr4);
 
-        sw1.Close();
-        sw2.Close();
-        sw3.Close();
-        sw4.Close();
+        sr1.Close();
+        sr2.Close();
+        sr3.Close();
+        sr4.Close();
       }
       catch (Exception ex)
       {
@@ -335,35 +335,35 @@ namespace IndiConf_3._0
     /// </summary>
     private void ReadMenuSlots()
     {
-      XmlSerializer sEX = new XmlSerializer(typeof(Slot));
+      XmlSerializer serializer = new XmlSerializer(typeof(Slot));
       try
       {
-        StreamReader sw1 = new StreamReader(AppDomain.CurrentDomain.BaseDirectory + "Slot0.xml");
-        StreamReader sw2 = new StreamReader(AppDomain.CurrentDomain.BaseDirectory + "Slot1.xml");
-        StreamReader sw3 = new StreamReader(AppDomain.CurrentDomain.BaseDirectory + "Slot2.xml");
-        StreamReader sw4 = new StreamReader(AppDomain.CurrentDomain.BaseDirectory + "Slot3.xml");
-        StreamReader sw5 = new StreamReader(AppDomain.CurrentDomain.BaseDirectory + "Slot4.xml");
-        StreamReader sw6 = new StreamReader(AppDomain.CurrentDomain.BaseDirectory + "Slot5.xml");
-        StreamReader sw7 = new StreamReader(AppDomain.CurrentDomain.BaseDirectory + "Slot6.xml");
-        StreamReader sw8 = new StreamReader(AppDomain.CurrentDomain.BaseDirectory + "Slot7.xml");
+        StreamReader sr1 = new StreamReader(AppDomain.CurrentDomain.BaseDirectory + "Slot0.xml");
+        StreamReader sr2 = new StreamReader(AppDomain.CurrentDomain.BaseDirectory + "Slot1.xml");
+        StreamReader sr3 = new StreamReader(AppDomain.CurrentDomain.BaseDirectory + "Slot2.xml");
+        StreamReader sr4 = new StreamReader(AppDomain.CurrentDomain.BaseDirectory + "Slot3.xml");
+        StreamReader sr5 = new StreamReader(AppDomain.CurrentDomain.BaseDirectory + "Slot4.xml");
+        StreamReader sr6 = new StreamReader(AppDomain.CurrentDomain.BaseDirectory + "Slot5.xml");
+        StreamReader sr7 = new StreamReader(AppDomain.CurrentDomain.BaseDirectory + "Slot6.xml");
+        StreamReader sr8 = new StreamReader(AppDomain.CurrentDomain.BaseDirectory + "Slot7.xml");
 
-        Slots[0] = (Slot)sEX.Deserialize(sw1);
-        Slots[1] = (Slot)sEX.Deserialize(sw2);
-        Slots[2] = (Slot)sEX.Deserialize(sw3);
-        Slots[3] = (Slot)sEX.Deserialize(sw4);
-        Slots[4] = (Slot)sEX.Deserialize(sw5);
-        Slots[5] = (Slot)sEX.Deserialize(sw6);
-        Slots[6] = (Slot)sEX.Deserialize(sw7);
-        Slots[7] = (Slot)sEX.Deserialize(sw8);
+        Slots[0] = (Slot)serializer.Deserialize(sr1);
+        Slots[1] = (Slot)serializer.Deserialize(sr2);
+        Slots[2] = (Slot)serializer.Deserialize(sr3);
+        Slots[3] = (Slot)serializer.Deserialize(sr4);
+        Slots[4] = (Slot)serializer.Deserialize(sr5);
+        Slots[5] = (Slot)serializer.Deserialize(sr6);
+        Slots[6] = (Slot)serializer.Deserialize(sr7);
+        Slots[7] = (Slot)serializer.Deserialize(sr8);
 
-        sw1.Close();
-        sw2.Close();
-        sw3.Close();
-        sw4.Close();
-        sw5.Close();
-        sw6.Close();
-        sw7.Close();
-        sw8.Close();
+        sr1.Close();
+        sr2.Close();
+        sr3.Close();
+        sr4.Close();
+        sr5.Close();
+        sr6.Close();
+        sr7.Close();
+        sr8.Close();
       }
       catch (Exception ex)
       {
