@@ -14,9 +14,6 @@ namespace IndiConf_3._0
 {
     public partial class Form1 : Form
     {
-        //==========================================================
-
-        //==========================================================
         void LoadDataFromSensorFile(IniFile F_Sensors)
         {
             // Fixed-slot loader: sections S0–S3 are analog (ADC) inputs, S4–S7 frequency inputs,

@@ -1,5 +1,4 @@
 using System.Drawing;
-using System.Drawing.Printing;
 using System.Windows.Forms;
 
 namespace IndiConf_3._0

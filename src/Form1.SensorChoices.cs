@@ -1,20 +1,10 @@
 using System.Windows.Forms;
-using System.Xml.XPath;
 
 
  namespace IndiConf_3._0
  {
      public partial class Form1 : Form
      {
-
-         //-#######################################################################################################
-         //loading of the software and the first part 
-         //-#######################################################################################################
-
-
-        //-*******************************************************************************************************
-        //first at all we proceed the list of sensors
-        //-*******************************************************************************************************
         private void load_exist_Sensors()
         {
             // This method fills the sensor choices of all eight slots from the sensor channels

@@ -1,9 +1,6 @@
 using System;
 using System.Drawing;
-using System.Data.Sql;
-using System.Net.Sockets;
 using System.Windows.Forms;
-using System.Drawing.Drawing2D;
 namespace IndiConf_3._0
 {
     public partial class Form1 : Form
