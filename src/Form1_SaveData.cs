@@ -58,7 +58,7 @@ namespace IndiConf_3._0
                 s = Sens_An_Phys_Func_Form(Sens_An[1]);
                 s = s.Replace(',', '.');
                 F_Sensors.IniWriteValue(Sens_An[1].Name, "Pd", s);
-                F_Sensors.IniWriteValue(Sens_An[1].Name, "OD", "1"); ;
+                F_Sensors.IniWriteValue(Sens_An[1].Name, "OD", "1");
             }
             // Третий датчик
             if (Sens_An[2].Open_Flag == 1)           // датчик используется в проекте
@@ -72,7 +72,7 @@ namespace IndiConf_3._0
                 s = Sens_An_Phys_Func_Form(Sens_An[2]);
                 s = s.Replace(',', '.');
                 F_Sensors.IniWriteValue(Sens_An[2].Name, "Pd", s);
-                F_Sensors.IniWriteValue(Sens_An[2].Name, "OD", "1"); ;
+                F_Sensors.IniWriteValue(Sens_An[2].Name, "OD", "1");
             }
             // Четвертый датчик
             if (Sens_An[3].Open_Flag == 1)           // датчик используется в проекте
@@ -86,7 +86,7 @@ namespace IndiConf_3._0
                 s = Sens_An_Phys_Func_Form(Sens_An[3]);
                 s = s.Replace(',', '.');
                 F_Sensors.IniWriteValue(Sens_An[3].Name, "Pd", s);
-                F_Sensors.IniWriteValue(Sens_An[3].Name, "OD", "1"); ;
+                F_Sensors.IniWriteValue(Sens_An[3].Name, "OD", "1");
             }
             
             // Заполнение датчиков с относительным входным значением
@@ -104,7 +104,7 @@ namespace IndiConf_3._0
                 s = Sens_Freq_Phys_Func_Form(Sens_Freq[0]);
                 s = s.Replace(',', '.');
                 F_Sensors.IniWriteValue(Sens_Freq[0].Name, "Pd", s);
-                F_Sensors.IniWriteValue(Sens_Freq[0].Name, "OD", "1"); ;
+                F_Sensors.IniWriteValue(Sens_Freq[0].Name, "OD", "1");
             }
             // Второй датчик
             if (Sens_Freq[1].Open_Flag == 1)           // датчик используется в проекте
@@ -118,7 +118,7 @@ namespace IndiConf_3._0
                 s = Sens_Freq_Phys_Func_Form(Sens_Freq[1]);
                 s = s.Replace(',', '.');
                 F_Sensors.IniWriteValue(Sens_Freq[1].Name, "Pd", s);
-                F_Sensors.IniWriteValue(Sens_Freq[1].Name, "OD", "1"); ;
+                F_Sensors.IniWriteValue(Sens_Freq[1].Name, "OD", "1");
             }
             // Третий датчик
             if (Sens_Freq[2].Open_Flag == 1)           // датчик используется в проекте
@@ -132,7 +132,7 @@ namespace IndiConf_3._0
                 s = Sens_Freq_Phys_Func_Form(Sens_Freq[2]);
                 s = s.Replace(',', '.');
                 F_Sensors.IniWriteValue(Sens_Freq[2].Name, "Pd", s);
-                F_Sensors.IniWriteValue(Sens_Freq[2].Name, "OD", "1"); ;
+                F_Sensors.IniWriteValue(Sens_Freq[2].Name, "OD", "1");
             }
             // Четвертый датчик
             if (Sens_Freq[3].Open_Flag == 1)           // датчик используется в проекте
@@ -146,7 +146,7 @@ namespace IndiConf_3._0
                 s = Sens_Freq_Phys_Func_Form(Sens_Freq[3]);
                 s = s.Replace(',', '.');
                 F_Sensors.IniWriteValue(Sens_Freq[3].Name, "Pd", s);
-                F_Sensors.IniWriteValue(Sens_Freq[3].Name, "OD", "1"); ;
+                F_Sensors.IniWriteValue(Sens_Freq[3].Name, "OD", "1");
             }
             
             // Заполнение датчиков с обратным отсчетом
@@ -164,7 +164,7 @@ namespace IndiConf_3._0
                 s = Sens_Imp_Phys_Func_Form(Sens_Imp[0]);
                 s = s.Replace(',', '.');
                 F_Sensors.IniWriteValue(Sens_Imp[0].Name, "Pd", s);
-                F_Sensors.IniWriteValue(Sens_Imp[0].Name, "OD", "1"); ;
+                F_Sensors.IniWriteValue(Sens_Imp[0].Name, "OD", "1");
             }
             // Второй датчик
             if (Sens_Imp[1].Open_Flag == 1)           // датчик используется в проекте
@@ -177,7 +177,7 @@ namespace IndiConf_3._0
                 s = Sens_Imp_Phys_Func_Form(Sens_Imp[1]);
                 s = s.Replace(',', '.');
                 F_Sensors.IniWriteValue(Sens_Imp[1].Name, "Pd", s);
-                F_Sensors.IniWriteValue(Sens_Imp[1].Name, "OD", "1"); ;
+                F_Sensors.IniWriteValue(Sens_Imp[1].Name, "OD", "1");
             }
             // Третий датчик
             if (Sens_Imp[2].Open_Flag == 1)           // датчик используется в проекте
@@ -190,7 +190,7 @@ namespace IndiConf_3._0
                 s = Sens_Imp_Phys_Func_Form(Sens_Imp[2]);
                 s = s.Replace(',', '.');
                 F_Sensors.IniWriteValue(Sens_Imp[2].Name, "Pd", s);
-                F_Sensors.IniWriteValue(Sens_Imp[2].Name, "OD", "1"); ;
+                F_Sensors.IniWriteValue(Sens_Imp[2].Name, "OD", "1");
             }
             // Четвертый датчик
             if (Sens_Imp[3].Open_Flag == 1)           // датчик используется в проекте
@@ -203,7 +203,7 @@ namespace IndiConf_3._0
                 s = Sens_Imp_Phys_Func_Form(Sens_Imp[3]);
                 s = s.Replace(',', '.');
                 F_Sensors.IniWriteValue(Sens_Imp[3].Name, "Pd", s);
-                F_Sensors.IniWriteValue(Sens_Imp[3].Name, "OD", "1"); ;
+                F_Sensors.IniWriteValue(Sens_Imp[3].Name, "OD", "1");
             }
             
             // Заполнение дискретных датчиков
@@ -217,7 +217,7 @@ namespace IndiConf_3._0
                 // it, with no comma replace, and Pd is always the literal "0".
                 F_Sensors.IniWriteValue(Sens_DIn[0].Name, "Dd", Sens_Din_Data_Func_Form(Sens_DIn[0]));
                 F_Sensors.IniWriteValue(Sens_DIn[0].Name, "Pd", "0");
-                F_Sensors.IniWriteValue(Sens_DIn[0].Name, "OD", "1"); ;
+                F_Sensors.IniWriteValue(Sens_DIn[0].Name, "OD", "1");
             }
             // Второй датчик
             if (Sens_DIn[1].Open_Flag == 1)           // датчик используется в проекте
@@ -227,7 +227,7 @@ namespace IndiConf_3._0
                 F_Sensors.IniWriteValue(Sens_DIn[1].Name, "PF", Sens_DIn[1].Phys_Func_Name);
                 F_Sensors.IniWriteValue(Sens_DIn[1].Name, "Dd", Sens_Din_Data_Func_Form(Sens_DIn[1]));
                 F_Sensors.IniWriteValue(Sens_DIn[1].Name, "Pd", "0");
-                F_Sensors.IniWriteValue(Sens_DIn[1].Name, "OD", "1"); ;
+                F_Sensors.IniWriteValue(Sens_DIn[1].Name, "OD", "1");
             }
             // Третий датчик
             if (Sens_DIn[2].Open_Flag == 1)           // датчик используется в проекте
@@ -237,7 +237,7 @@ namespace IndiConf_3._0
                 F_Sensors.IniWriteValue(Sens_DIn[2].Name, "PF", Sens_DIn[2].Phys_Func_Name);
                 F_Sensors.IniWriteValue(Sens_DIn[2].Name, "Dd", Sens_Din_Data_Func_Form(Sens_DIn[2]));
                 F_Sensors.IniWriteValue(Sens_DIn[2].Name, "Pd", "0");
-                F_Sensors.IniWriteValue(Sens_DIn[2].Name, "OD", "1"); ;
+                F_Sensors.IniWriteValue(Sens_DIn[2].Name, "OD", "1");
             }
             // Четвертый датчик
             if (Sens_DIn[3].Open_Flag == 1)           // датчик используется в проекте
@@ -247,7 +247,7 @@ namespace IndiConf_3._0
                 F_Sensors.IniWriteValue(Sens_DIn[3].Name, "PF", Sens_DIn[3].Phys_Func_Name);
                 F_Sensors.IniWriteValue(Sens_DIn[3].Name, "Dd", Sens_Din_Data_Func_Form(Sens_DIn[3]));
                 F_Sensors.IniWriteValue(Sens_DIn[3].Name, "Pd", "0");
-                F_Sensors.IniWriteValue(Sens_DIn[3].Name, "OD", "1"); ;
+                F_Sensors.IniWriteValue(Sens_DIn[3].Name, "OD", "1");
             }
             
             // Заполнение датчиков таймеров
@@ -263,7 +263,7 @@ namespace IndiConf_3._0
                 // written as a literal per block, so moving a timer to another index means
                 // changing the prefix too.
                 F_Sensors.IniWriteValue(Sens_Clock[0].Name, "Dd", "0;" + s);
-                F_Sensors.IniWriteValue(Sens_Clock[0].Name, "OD", "1"); ;
+                F_Sensors.IniWriteValue(Sens_Clock[0].Name, "OD", "1");
             }
             // Второй датчик
             if (Sens_Clock[1].Open_Flag == 1)           // датчик используется в проекте
@@ -271,7 +271,7 @@ namespace IndiConf_3._0
                 s = Sens_Clock[1].Event;
                 s = s.Replace(',', '.');
                 F_Sensors.IniWriteValue(Sens_Clock[1].Name, "Dd", "1;" + s);
-                F_Sensors.IniWriteValue(Sens_Clock[1].Name, "OD", "1"); ;
+                F_Sensors.IniWriteValue(Sens_Clock[1].Name, "OD", "1");
             }
             // Третий датчик
             if (Sens_Clock[2].Open_Flag == 1)           // датчик используется в проекте
@@ -279,7 +279,7 @@ namespace IndiConf_3._0
                 s = Sens_Clock[2].Event;
                 s = s.Replace(',', '.');
                 F_Sensors.IniWriteValue(Sens_Clock[2].Name, "Dd", "2;" + s);
-                F_Sensors.IniWriteValue(Sens_Clock[2].Name, "OD", "1"); ;
+                F_Sensors.IniWriteValue(Sens_Clock[2].Name, "OD", "1");
             }
             // Четвертый датчик
             if (Sens_Clock[3].Open_Flag == 1)           // датчик используется в проекте
@@ -287,7 +287,7 @@ namespace IndiConf_3._0
                 s = Sens_Clock[3].Event;
                 s = s.Replace(',', '.');
                 F_Sensors.IniWriteValue(Sens_Clock[3].Name, "Dd", "3;" + s);
-                F_Sensors.IniWriteValue(Sens_Clock[3].Name, "OD", "1"); ;
+                F_Sensors.IniWriteValue(Sens_Clock[3].Name, "OD", "1");
             }
             
             // Заполнение виртуальных датчиков
@@ -299,7 +299,7 @@ namespace IndiConf_3._0
                 s = Sens_Virtual[0].Expression;
                 s = s.Replace(',', '.');
                 F_Sensors.IniWriteValue(Sens_Virtual[0].Name, "Dd", s);
-                F_Sensors.IniWriteValue(Sens_Virtual[0].Name, "OD", "1"); ;
+                F_Sensors.IniWriteValue(Sens_Virtual[0].Name, "OD", "1");
             }
             // Второй датчик
             if (Sens_Virtual[1].Open_Flag == 1)           // датчик используется в проекте
@@ -307,7 +307,7 @@ namespace IndiConf_3._0
                 s = Sens_Virtual[1].Expression;
                 s = s.Replace(',', '.');
                 F_Sensors.IniWriteValue(Sens_Virtual[1].Name, "Dd", s);
-                F_Sensors.IniWriteValue(Sens_Virtual[1].Name, "OD", "1"); ;
+                F_Sensors.IniWriteValue(Sens_Virtual[1].Name, "OD", "1");
             }
             // Третий датчик
             if (Sens_Virtual[2].Open_Flag == 1)           // датчик используется в проекте
@@ -315,7 +315,7 @@ namespace IndiConf_3._0
                 s = Sens_Virtual[2].Expression;
                 s = s.Replace(',', '.');
                 F_Sensors.IniWriteValue(Sens_Virtual[2].Name, "Dd", s);
-                F_Sensors.IniWriteValue(Sens_Virtual[2].Name, "OD", "1"); ;
+                F_Sensors.IniWriteValue(Sens_Virtual[2].Name, "OD", "1");
             }
             // Четвертый датчик
             if (Sens_Virtual[3].Open_Flag == 1)           // датчик используется в проекте
@@ -323,7 +323,7 @@ namespace IndiConf_3._0
                 s = Sens_Virtual[3].Expression;
                 s = s.Replace(',', '.');
                 F_Sensors.IniWriteValue(Sens_Virtual[3].Name, "Dd", s);
-                F_Sensors.IniWriteValue(Sens_Virtual[3].Name, "OD", "1"); ;
+                F_Sensors.IniWriteValue(Sens_Virtual[3].Name, "OD", "1");
             }
             
         }
