@@ -49,9 +49,8 @@ namespace IndiConf_3._0
 
          // Показывает вторую вкладку.
          tabControl1.SelectedIndex = 1;
-         // Kept equal to the mb_id default of 99, so the field and the module number agree at
-         // start.
-         tb_id.Text = "99";
+         // Shows the mb_id default, so the field and the module number agree at start.
+         tb_id.Text = mb_id.ToString();
       }
 
       // Создаёт и инициализирует списки, экземпляры слотов и сенсоров.

@@ -89,8 +89,8 @@ namespace IndiConf_3._0
                     // so a token ends up in the cell as text.
                     for (; kol_x < length_x && Sens_An[index].ScaleX[kol_x] != ' '; ++kol_x)
                     {
-                        DataGridViewCell dv = Form_An_Sens.dataGridView1.Rows[0].Cells[i];
-                        dv.Value = dv.Value + Sens_An[index].ScaleX[kol_x].ToString();
+                        DataGridViewCell cell = Form_An_Sens.dataGridView1.Rows[0].Cells[i];
+                        cell.Value = cell.Value + Sens_An[index].ScaleX[kol_x].ToString();
                     }
                     // Skips the separating space. With a doubled space, the next pass reads no
                     // characters, and that column is passed over without being written or blanked.
@@ -107,8 +107,8 @@ namespace IndiConf_3._0
                 {
                     for (; kol_y < length_y && Sens_An[index].ScaleY[kol_y] != ' '; ++kol_y)
                     {
-                        DataGridViewCell dv = Form_An_Sens.dataGridView1.Rows[1].Cells[j];
-						dv.Value = dv.Value + Sens_An[index].ScaleY[kol_y].ToString();
+                        DataGridViewCell cell = Form_An_Sens.dataGridView1.Rows[1].Cells[j];
+						cell.Value = cell.Value + Sens_An[index].ScaleY[kol_y].ToString();
                     }
                     ++kol_y;
                 }
@@ -295,8 +295,8 @@ namespace IndiConf_3._0
                 {
                     for (; kol_x < length_x && Sens_Freq[index].ScaleX[kol_x] != ' '; ++kol_x)
                     {
-                        DataGridViewCell dv = Form_An_Freq.dataGridView1.Rows[0].Cells[i];
-                        dv.Value = dv.Value + Sens_Freq[index].ScaleX[kol_x].ToString();
+                        DataGridViewCell cell = Form_An_Freq.dataGridView1.Rows[0].Cells[i];
+                        cell.Value = cell.Value + Sens_Freq[index].ScaleX[kol_x].ToString();
                     }
                     ++kol_x;
                 }
@@ -310,8 +310,8 @@ namespace IndiConf_3._0
                 {
                     for (; kol_y < length_y && Sens_Freq[index].ScaleY[kol_y] != ' '; ++kol_y)
                     {
-                        DataGridViewCell dv = Form_An_Freq.dataGridView1.Rows[1].Cells[j];
-                        dv.Value = dv.Value + Sens_Freq[index].ScaleY[kol_y].ToString();
+                        DataGridViewCell cell = Form_An_Freq.dataGridView1.Rows[1].Cells[j];
+                        cell.Value = cell.Value + Sens_Freq[index].ScaleY[kol_y].ToString();
                     }
                     ++kol_y;
                 }

@@ -675,12 +675,12 @@ namespace IndiConf_3._0
         /// Конструктор формы
         /// </summary>
         /// <param name="f">Указатель на основную форму программы</param>
-        /// <param name="L">Указатель, хранящий информацию о последней модификации выражения</param>
-        public FormParamOtherSens(Form1 f, Byte L)
+        /// <param name="last_value">Указатель, хранящий информацию о последней модификации выражения</param>
+        public FormParamOtherSens(Form1 f, Byte last_value)
         {
             InitializeComponent();
             F = f;
-            Last_Value = L;
+            Last_Value = last_value;
         }
 
         /// <summary>
@@ -1101,7 +1101,7 @@ namespace IndiConf_3._0
         /// </summary>
         private void Add_V_Operat_button_Click(object sender, EventArgs e)
         {
-            if (Last_Value != 0 && Last_Value != 1)
+            if (Last_Value != SENSOR_V && Last_Value != 1)
             {
                 MessageBox.Show("Необходимо указать датчик");
                 return;
@@ -1126,7 +1126,7 @@ namespace IndiConf_3._0
                 return;
             }
 
-            if (Last_Value != 0 && Last_Value != 1)
+            if (Last_Value != SENSOR_V && Last_Value != 1)
             {
                 MessageBox.Show("Необходимо указать датчик");
                 return;
@@ -1260,7 +1260,7 @@ namespace IndiConf_3._0
                         MessageBox.Show("Не задано выражение для виртуального датчика");
                         return 0;
                     }
-                    if (Last_Value != 0 && Last_Value != 1)
+                    if (Last_Value != SENSOR_V && Last_Value != 1)
                     {
                         MessageBox.Show("Последним элементом в выражении должен быть датчик");
                         return 0;
