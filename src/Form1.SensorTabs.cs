@@ -1011,22 +1011,22 @@ namespace IndiConf_3._0
 				Update_MB_data_timer.Stop();
 				clear_slot_combox();
 				load_exist_Sensors();
-				// flag = 2 records that the user came from tab 0. The slot tabs use it to save
-				// slot data once.
-				flag = 2;
+				// slots_save_flag = 2 records that the user came from tab 0. The slot tabs use it
+				// to save slot data once.
+				slots_save_flag = 2;
 				EnableButtons();
 			}
 
 			if((tabControl1.SelectedIndex == 1)||(tabControl1.SelectedIndex == 2)||(tabControl1.SelectedIndex == 3))
 			{
-				// Slot data is saved only on the first switch to a slot tab after tab 0. flag = 1
-				// then stops switches between tabs 1 to 3 from saving again.
-				if(flag == 2)
+				// Slot data is saved only on the first switch to a slot tab after tab 0.
+				// slots_save_flag = 1 then stops switches between tabs 1 to 3 from saving again.
+				if(slots_save_flag == 2)
 				{
 					// The save must come before the combo boxes below are cleared, or the current
 					// selections would be lost.
 					save_slots_data();
-					flag = 1;
+					slots_save_flag = 1;
 				}
 				Update_MB_data_timer.Stop();
 				EnableButtons();

@@ -47,8 +47,8 @@ namespace IndiConf_3._0
         // Переменная параметров ModBus
         private ModbusRTU.Modbus MyModBus;
 
-        // Переменная разного
-        private byte flag = 0;
+        // Сохранение слотов при уходе с вкладки экрана: 2 - ещё не сохранены, 1 - сохранены
+        private byte slots_save_flag = 0;
 
         // Прежний выделеный элемент в списке портов
         private int PreviousIndex;
