@@ -282,10 +282,10 @@ namespace IndiConf_3._0
             length_x = Sens_Freq[index].ScaleX.Length;
             length_y = Sens_Freq[index].ScaleY.Length;
 
-            Form2 Form_An_Freq = new Form2((Form1)Form.ActiveForm);
+            Form2 Form_Freq_Sens = new Form2((Form1)Form.ActiveForm);
 
-            Form_An_Freq.MyInit();
-            Form_An_Freq.show_sens_parametrs(index+5);
+            Form_Freq_Sens.MyInit();
+            Form_Freq_Sens.show_sens_parametrs(index+5);
 
             // Space-separated ScaleX tokens go into row 0, columns 1 to 30. Unused columns are set
             // to "". For example, "1 2" fills columns 1 and 2 only.
@@ -295,12 +295,12 @@ namespace IndiConf_3._0
                 {
                     for (; kol_x < length_x && Sens_Freq[index].ScaleX[kol_x] != ' '; ++kol_x)
                     {
-                        DataGridViewCell cell = Form_An_Freq.dataGridView1.Rows[0].Cells[i];
+                        DataGridViewCell cell = Form_Freq_Sens.dataGridView1.Rows[0].Cells[i];
                         cell.Value = cell.Value + Sens_Freq[index].ScaleX[kol_x].ToString();
                     }
                     ++kol_x;
                 }
-                else { Form_An_Freq.dataGridView1.Rows[0].Cells[i].Value = ""; }
+                else { Form_Freq_Sens.dataGridView1.Rows[0].Cells[i].Value = ""; }
             }
 
             // ScaleY tokens go into row 1 by the same rule.
@@ -310,32 +310,32 @@ namespace IndiConf_3._0
                 {
                     for (; kol_y < length_y && Sens_Freq[index].ScaleY[kol_y] != ' '; ++kol_y)
                     {
-                        DataGridViewCell cell = Form_An_Freq.dataGridView1.Rows[1].Cells[j];
+                        DataGridViewCell cell = Form_Freq_Sens.dataGridView1.Rows[1].Cells[j];
                         cell.Value = cell.Value + Sens_Freq[index].ScaleY[kol_y].ToString();
                     }
                     ++kol_y;
                 }
-                else { Form_An_Freq.dataGridView1.Rows[1].Cells[j].Value = ""; }
+                else { Form_Freq_Sens.dataGridView1.Rows[1].Cells[j].Value = ""; }
             }
-            Form_An_Freq.Select_Sens_comboBox.SelectedIndex = index + 5;
-            Form_An_Freq.Alpha_textBox.Text = Sens_Freq[index].Alpha;
-            Form_An_Freq.Bottom_level_textBox.Text = Sens_Freq[index].Bottom_level;
-            Form_An_Freq.Top_level_textBox.Text = Sens_Freq[index].Top_level;
-            Form_An_Freq.Event1_comboBox.Text = Sens_Freq[index].Event1;
-            Form_An_Freq.Event2_comboBox.Text = Sens_Freq[index].Event2;
-            Form_An_Freq.Condition1_comboBox.Text = Sens_Freq[index].Condition1;
-            Form_An_Freq.Condition2_comboBox.Text = Sens_Freq[index].Condition2;
-            Form_An_Freq.Value1_textBox.Text = Sens_Freq[index].Value1;
-            Form_An_Freq.Value2_textBox.Text = Sens_Freq[index].Value2;
-            Form_An_Freq.Event3_comboBox.Text = Sens_Freq[index].Event3;
-            Form_An_Freq.Event4_comboBox.Text = Sens_Freq[index].Event4;
-            Form_An_Freq.Condition3_comboBox.Text = Sens_Freq[index].Condition3;
-            Form_An_Freq.Condition4_comboBox.Text = Sens_Freq[index].Condition4;
-            Form_An_Freq.Value3_textBox.Text = Sens_Freq[index].Value3;
-            Form_An_Freq.Value4_textBox.Text = Sens_Freq[index].Value4;
-            Form_An_Freq.Select_Sens_comboBox.Enabled = false;
-            Form_An_Freq.Add_Sens_button.Text = "Изменить";
-            Form_An_Freq.Show();
+            Form_Freq_Sens.Select_Sens_comboBox.SelectedIndex = index + 5;
+            Form_Freq_Sens.Alpha_textBox.Text = Sens_Freq[index].Alpha;
+            Form_Freq_Sens.Bottom_level_textBox.Text = Sens_Freq[index].Bottom_level;
+            Form_Freq_Sens.Top_level_textBox.Text = Sens_Freq[index].Top_level;
+            Form_Freq_Sens.Event1_comboBox.Text = Sens_Freq[index].Event1;
+            Form_Freq_Sens.Event2_comboBox.Text = Sens_Freq[index].Event2;
+            Form_Freq_Sens.Condition1_comboBox.Text = Sens_Freq[index].Condition1;
+            Form_Freq_Sens.Condition2_comboBox.Text = Sens_Freq[index].Condition2;
+            Form_Freq_Sens.Value1_textBox.Text = Sens_Freq[index].Value1;
+            Form_Freq_Sens.Value2_textBox.Text = Sens_Freq[index].Value2;
+            Form_Freq_Sens.Event3_comboBox.Text = Sens_Freq[index].Event3;
+            Form_Freq_Sens.Event4_comboBox.Text = Sens_Freq[index].Event4;
+            Form_Freq_Sens.Condition3_comboBox.Text = Sens_Freq[index].Condition3;
+            Form_Freq_Sens.Condition4_comboBox.Text = Sens_Freq[index].Condition4;
+            Form_Freq_Sens.Value3_textBox.Text = Sens_Freq[index].Value3;
+            Form_Freq_Sens.Value4_textBox.Text = Sens_Freq[index].Value4;
+            Form_Freq_Sens.Select_Sens_comboBox.Enabled = false;
+            Form_Freq_Sens.Add_Sens_button.Text = "Изменить";
+            Form_Freq_Sens.Show();
            
             // Same as for analog sensors: the non-modal editor stays open while the main form is
             // disabled here.
@@ -460,33 +460,33 @@ namespace IndiConf_3._0
         /// <param name="index">Индекс импульсного датчика</param>
         private void load_imp_sensor_info(int index)
 		{
-			Form2 Form_An_Imp = new Form2((Form1)Form.ActiveForm);
+			Form2 Form_Imp_Sens = new Form2((Form1)Form.ActiveForm);
 
-            Form_An_Imp.MyInit();
-			Form_An_Imp.show_sens_parametrs(index+9);
+            Form_Imp_Sens.MyInit();
+			Form_Imp_Sens.show_sens_parametrs(index+9);
 
 			// index + 9 must match the value passed to show_sens_parametrs above.
-			Form_An_Imp.Select_Sens_comboBox.SelectedIndex = index+9;
+			Form_Imp_Sens.Select_Sens_comboBox.SelectedIndex = index+9;
 			
-            Form_An_Imp.Koef_A_textBox.Text = Sens_Imp[index].Koef_A;
-            Form_An_Imp.Koef_B_textBox.Text = Sens_Imp[index].Koef_B;
+            Form_Imp_Sens.Koef_A_textBox.Text = Sens_Imp[index].Koef_A;
+            Form_Imp_Sens.Koef_B_textBox.Text = Sens_Imp[index].Koef_B;
 
 
-            Form_An_Imp.Event1_comboBox.Text = Sens_Imp[index].Event1;
-            Form_An_Imp.Event2_comboBox.Text = Sens_Imp[index].Event2;
-            Form_An_Imp.Condition1_comboBox.Text = Sens_Imp[index].Condition1;
-            Form_An_Imp.Condition2_comboBox.Text = Sens_Imp[index].Condition2;
-            Form_An_Imp.Value1_textBox.Text = Sens_Imp[index].Value1;
-            Form_An_Imp.Value2_textBox.Text = Sens_Imp[index].Value2;
-            Form_An_Imp.Event3_comboBox.Text = Sens_Imp[index].Event3;
-            Form_An_Imp.Event4_comboBox.Text = Sens_Imp[index].Event4;
-            Form_An_Imp.Condition3_comboBox.Text = Sens_Imp[index].Condition3;
-            Form_An_Imp.Condition4_comboBox.Text = Sens_Imp[index].Condition4;
-            Form_An_Imp.Value3_textBox.Text = Sens_Imp[index].Value3;
-            Form_An_Imp.Value4_textBox.Text = Sens_Imp[index].Value4;
-            Form_An_Imp.Select_Sens_comboBox.Enabled = false;
-            Form_An_Imp.Add_Sens_button.Text = "Изменить";
-            Form_An_Imp.Show();
+            Form_Imp_Sens.Event1_comboBox.Text = Sens_Imp[index].Event1;
+            Form_Imp_Sens.Event2_comboBox.Text = Sens_Imp[index].Event2;
+            Form_Imp_Sens.Condition1_comboBox.Text = Sens_Imp[index].Condition1;
+            Form_Imp_Sens.Condition2_comboBox.Text = Sens_Imp[index].Condition2;
+            Form_Imp_Sens.Value1_textBox.Text = Sens_Imp[index].Value1;
+            Form_Imp_Sens.Value2_textBox.Text = Sens_Imp[index].Value2;
+            Form_Imp_Sens.Event3_comboBox.Text = Sens_Imp[index].Event3;
+            Form_Imp_Sens.Event4_comboBox.Text = Sens_Imp[index].Event4;
+            Form_Imp_Sens.Condition3_comboBox.Text = Sens_Imp[index].Condition3;
+            Form_Imp_Sens.Condition4_comboBox.Text = Sens_Imp[index].Condition4;
+            Form_Imp_Sens.Value3_textBox.Text = Sens_Imp[index].Value3;
+            Form_Imp_Sens.Value4_textBox.Text = Sens_Imp[index].Value4;
+            Form_Imp_Sens.Select_Sens_comboBox.Enabled = false;
+            Form_Imp_Sens.Add_Sens_button.Text = "Изменить";
+            Form_Imp_Sens.Show();
            
             // The main form stays disabled while this editor is open.
             this.Enabled = false;
@@ -613,31 +613,31 @@ namespace IndiConf_3._0
         /// <param name="index">Индекс дискретного датчика</param>
         private void load_din_sensor_info(int index)
 		{
-			Form2 Form_An_DIn = new Form2((Form1)Form.ActiveForm);
+			Form2 Form_DIn_Sens = new Form2((Form1)Form.ActiveForm);
 
-            Form_An_DIn.MyInit();
-			Form_An_DIn.show_sens_parametrs(index+13);
+            Form_DIn_Sens.MyInit();
+			Form_DIn_Sens.show_sens_parametrs(index+13);
 
-			Form_An_DIn.Select_Sens_comboBox.SelectedIndex = index+13;
+			Form_DIn_Sens.Select_Sens_comboBox.SelectedIndex = index+13;
 			
-            Form_An_DIn.Num_high_textBox.Text = Sens_DIn[index].Num_Hihg_Level;
-            Form_An_DIn.Num_low_textBox.Text = Sens_DIn[index].Num_Low_Level;
+            Form_DIn_Sens.Num_high_textBox.Text = Sens_DIn[index].Num_Hihg_Level;
+            Form_DIn_Sens.Num_low_textBox.Text = Sens_DIn[index].Num_Low_Level;
 
-            Form_An_DIn.Event1_comboBox.Text = Sens_DIn[index].Event1;
-            Form_An_DIn.Event2_comboBox.Text = Sens_DIn[index].Event2;
-            Form_An_DIn.Condition1_comboBox.Text = Sens_DIn[index].Condition1;
-            Form_An_DIn.Condition2_comboBox.Text = Sens_DIn[index].Condition2;
-            Form_An_DIn.Value1_textBox.Text = Sens_DIn[index].Value1;
-            Form_An_DIn.Value2_textBox.Text = Sens_DIn[index].Value2;
-            Form_An_DIn.Event3_comboBox.Text = Sens_DIn[index].Event3;
-            Form_An_DIn.Event4_comboBox.Text = Sens_DIn[index].Event4;
-            Form_An_DIn.Condition3_comboBox.Text = Sens_DIn[index].Condition3;
-            Form_An_DIn.Condition4_comboBox.Text = Sens_DIn[index].Condition4;
-            Form_An_DIn.Value3_textBox.Text = Sens_DIn[index].Value3;
-            Form_An_DIn.Value4_textBox.Text = Sens_DIn[index].Value4;
-            Form_An_DIn.Select_Sens_comboBox.Enabled = false;
-            Form_An_DIn.Add_Sens_button.Text = "Изменить";
-            Form_An_DIn.Show();
+            Form_DIn_Sens.Event1_comboBox.Text = Sens_DIn[index].Event1;
+            Form_DIn_Sens.Event2_comboBox.Text = Sens_DIn[index].Event2;
+            Form_DIn_Sens.Condition1_comboBox.Text = Sens_DIn[index].Condition1;
+            Form_DIn_Sens.Condition2_comboBox.Text = Sens_DIn[index].Condition2;
+            Form_DIn_Sens.Value1_textBox.Text = Sens_DIn[index].Value1;
+            Form_DIn_Sens.Value2_textBox.Text = Sens_DIn[index].Value2;
+            Form_DIn_Sens.Event3_comboBox.Text = Sens_DIn[index].Event3;
+            Form_DIn_Sens.Event4_comboBox.Text = Sens_DIn[index].Event4;
+            Form_DIn_Sens.Condition3_comboBox.Text = Sens_DIn[index].Condition3;
+            Form_DIn_Sens.Condition4_comboBox.Text = Sens_DIn[index].Condition4;
+            Form_DIn_Sens.Value3_textBox.Text = Sens_DIn[index].Value3;
+            Form_DIn_Sens.Value4_textBox.Text = Sens_DIn[index].Value4;
+            Form_DIn_Sens.Select_Sens_comboBox.Enabled = false;
+            Form_DIn_Sens.Add_Sens_button.Text = "Изменить";
+            Form_DIn_Sens.Show();
            
             // The main form stays disabled while this editor is open.
             this.Enabled = false;
