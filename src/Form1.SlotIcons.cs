@@ -4,9 +4,9 @@ namespace IndiConf_3._0{public partial class Form1 : Form{
 /// <summary>
 /// Maps a file type to the three device addresses used for a read or write: length word, CRC word
 /// and file start. SENSORS_FILE selects the sensors file and EVENTS_FILE the ivents file. Any
-/// other value, not just MENU_FILE, falls through to the menu file, so an unexpected type silently targets the menu
-/// addresses instead of failing. A new ConfigFile is built on every call only to read its
-/// address fields; the caller's ref variables are always overwritten.
+/// other value, not just MENU_FILE, falls through to the menu file, so an unexpected type
+/// silently targets the menu addresses instead of failing. A new ConfigFile is built on every
+/// call only to read its address fields; the caller's ref variables are always overwritten.
 /// </summary>
 void GetWRAddreses(ref ushort len_addr, ref ushort CRC_addr, ref ushort file_addr, byte file_type){ ConfigFile cfg = new ConfigFile(CONFIG_SENS_MAX_SIZE, CONFIG_IVENTS_MAX_SIZE); switch (file_type) { case SENSORS_FILE: len_addr = cfg.sensors_file_len_addr; CRC_addr = cfg.sensors_file_CRC_addr; file_addr = cfg.sensors_file_addr; break; case EVENTS_FILE: len_addr = cfg.ivents_file_len_addr; CRC_addr = cfg.ivents_file_CRC_addr; file_addr = cfg.ivents_file_addr; break; default: len_addr = cfg.menu_file_len_addr; CRC_addr = cfg.menu_file_CRC_addr; file_addr = cfg.menu_file_addr; break; } }
 
